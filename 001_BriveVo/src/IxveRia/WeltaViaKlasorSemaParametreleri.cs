@@ -1,0 +1,6 @@
+namespace BriveVo.IxveRia
+{
+    public partial class WeltaViaKlasorSemaParametreleri
+    {
+    }
+}
