@@ -1660,7 +1660,7 @@ namespace IxnoNix
 
                     string hedefDosyaHash = Utils.DosyaHashBilgisiGetir(hedefDosyayolu, ref HedefDosyaBoyutu);
 
-                    if (kaynakDosyaBoyutu <= 0)
+                    if (HedefDosyaBoyutu <= 0)
                     {
                         using (DataServices dataServices = new DataServices())
                         {

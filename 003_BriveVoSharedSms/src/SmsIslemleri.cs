@@ -100,7 +100,7 @@ namespace BriveVo.Shared.Sms
             {
                 try
                 {
-                    string URL = "https://gateway.3gmesaj.com/SendSmsMany.aspx";
+                    string URL = System.Configuration.ConfigurationManager.AppSettings["SmsHttpAdresi"];
 
                     // The message and recipients pass through SecurityElement.Escape, so
                     // characters such as & or < become entities (& → &amp;) and cannot break the

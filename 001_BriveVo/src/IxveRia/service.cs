@@ -470,6 +470,7 @@ namespace BriveVo.IxveRia {
         }
     }
     
+#if false // second copy of clsKlasorSema: the one built is ServerUrl.cs's
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [System.SerializableAttribute()]
@@ -535,4 +536,5 @@ namespace BriveVo.IxveRia {
             }
         }
     }
+#endif
 }
