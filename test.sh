@@ -4,6 +4,7 @@ set -uo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build -nologo -v q tests/BriveVo.Tests/BriveVo.Tests.csproj || exit 1
+export BRIVEVO_DATA=$(mktemp -d /tmp/brivevo-test.XXXXXX)
 source stubs/start.sh
 trap stop_standins EXIT
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)

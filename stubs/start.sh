@@ -13,6 +13,8 @@ standin() { # name project port data-folder
 	STANDIN_PIDS+=($!)
 }
 standin SqlServer SqlServerStandIn 14330 "$BRIVEVO_SQL_DATA"
+[ -f "$BRIVEVO_BACKEND_DATA/users.txt" ] || cp stubs/Backend/users.txt "$BRIVEVO_BACKEND_DATA/"
+standin Backend BackendStandIn 18080 "$BRIVEVO_BACKEND_DATA"
 standin Sms SmsStub 18090 "$BRIVEVO_SMS_DATA"
 stubs/Smtp/start.sh 10025 "$BRIVEVO_MAIL_DATA" > "$BRIVEVO_DATA/smtp.log" 2>&1 &
 STANDIN_PIDS+=($!)

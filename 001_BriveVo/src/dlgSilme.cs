@@ -1099,7 +1099,7 @@ namespace BriveVo
                             }
                             bwUploadFile.ReportProgress(0);
                             dosyaParcalar.RemoveAt(0);
-                            dosyaParcalar.ForEach(x =>
+                            foreach (clsDosyaParcalari x in dosyaParcalar)
                             {
                                 while (DuraklatildiMi)
                                 {
@@ -1130,8 +1130,7 @@ namespace BriveVo
                                     }
                                 }
                             }
-                                ); 
-                            Guid sonEklenenID = client.ParcaliDosyalariYayinlaVeLogla(ipAdresi, BRIRENIXInfo.KullaniciAdi, BRIRENIXInfo.AdiSoyadi, BRIRENIXInfo.KullaniciID, dosyaId, macAdresi, kategori, bilgisayarAdi, Ticket);
+                            Guid sonEklenenID = client.ParcaliDosyalariYayinlaVeLogla(bilgisayarAdi, BRIRENIXInfo.KullaniciAdi, BRIRENIXInfo.AdiSoyadi, BRIRENIXInfo.KullaniciID, dosyaId, ipAdresi, kategori, macAdresi, Ticket);
                             if (sonEklenenID == new Guid())
                             {
                                 MessageBox.Show("'" + fi.Name + "' dosyası " + SirketSabitleri.UrunAdi + " a yüklenemedi. Dosya yayınlama hatası.", "Dosya Yükleme Hatası", MessageBoxButtons.OK, MessageBoxIcon.Error);

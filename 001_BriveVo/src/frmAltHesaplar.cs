@@ -523,13 +523,13 @@ namespace BriveVo
                 {
                     altHesapKullaniciSunucuBilgileri = client.AltHesaplarinTanimlanacagiSunucuBilgileriGetir(this.Ticket);
                 }
-                if (altHesapKullaniciSunucuBilgileri.KurumNumarasi == default(Guid) || altHesapKullaniciSunucuBilgileri.BrirenixWebServicesWSAdresi == null || altHesapKullaniciSunucuBilgileri.BrirenixWebServicesWSAdresi == string.Empty)
+                if (altHesapKullaniciSunucuBilgileri.KurumNumarasi == default(Guid) || altHesapKullaniciSunucuBilgileri.TortaVikWSAdresi == null || altHesapKullaniciSunucuBilgileri.TortaVikWSAdresi == string.Empty)
                 {
                     beklemeDialog.dlgBeklemeKapat();
                     MessageBox.Show("Hata oluştu. İşleme devam edilemiyor. Alt Hesapların Tanımlanacağı Sunucu Bilgileri Getirilemedi. Lütfen daha sonra deneyiniz. Hata : " + hataMesaji.Replace("~", string.Empty), "Alt Hesap Ekleme", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
-                using (BriveVo.IxveRia.ServiceClient client2 = ServisUtils.ServisNesnesiGetir(altHesapKullaniciSunucuBilgileri.BrirenixWebServicesWSAdresi))
+                using (BriveVo.IxveRia.ServiceClient client2 = ServisUtils.ServisNesnesiGetir(altHesapKullaniciSunucuBilgileri.TortaVikWSAdresi))
                 {
                     string filtreKullaniciAdi = string.Empty;
 

@@ -11,7 +11,6 @@ using BriveVo.IxveRia;
 using BriveVo.Helper;
 using System.Linq;
 using System.Collections.Concurrent;
-using AeroWizard;
 using System.Security.Principal;
 using System.Text;
 using Microsoft.Win32;

@@ -19,30 +19,19 @@ using BriveVo.Shared.Core.Enums;
 using System.IO;
 using BriveVo.IxveRia;
 using BriveVo.Shared.Core.CustomTypes;
-using BriveVo.MikroDB.Shared;
-using BriveVo.FCS.Shared;
 using System.ServiceModel;
 using System.Threading;
 using BriveVo.Shared.Core.Dialogs;
 using BriveVo.Shared.Sms;
-using BriveVo.MikroDB.Shared.SabitParametreler;
 using System.Data.SqlClient;
 using BriveVo.Helper;
-using BriveVo.MikroWs;
-using BriveVo.SecIQWs;
-using BriveVo.FCSWs;
 using System.Timers;
-using BriveVo.IxnoNixWS;
 using BriveVo.CustomTypes;
 using Microsoft.Win32;
-using BriveVo.Shared.Core.CustomClasses;
 using BriveVo;
-using AeroWizard;
 using IxnoNix;
-using systemLib;
 using System.Runtime.InteropServices;
 using System.Runtime.Remoting.Channels;
-using BriveVo.MikroDB.Shared.Properties;
 using Timer = System.Timers.Timer;
 namespace BriveVo
 {
@@ -162,9 +151,9 @@ namespace BriveVo
                     newDosya1.DosyaAdi = "zirvegenel_FullBackup.zip";
                     newDosya1.Tarih = new DateTime(1990, 1, 1);
                     newDosya1.FizikselYerelYolu = zirvegenelmdfyolu;
-                    var mdfDosyaListesi = new List<IxveRia.clsDosyaKlasorListesi>();
-                    mdfDosyaListesi.Add(newDosya1);
-                    zirveGenelFirmaBilgisi.MDFDosyaListesi = mdfDosyaListesi.ToArray();
+                    var zirveGenelMdfDosyaListesi = new List<IxveRia.clsDosyaKlasorListesi>();
+                    zirveGenelMdfDosyaListesi.Add(newDosya1);
+                    zirveGenelFirmaBilgisi.MDFDosyaListesi = zirveGenelMdfDosyaListesi.ToArray();
 
                     TumFirmalar.Add(zirveGenelFirmaBilgisi);
 

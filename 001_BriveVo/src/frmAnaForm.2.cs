@@ -15,7 +15,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using IxnoNix;
-using BriveVo.Properties;
+using Enums = BriveVo.Shared.Core.Enums;
 using BriveVo.Shared.Core;
 using BriveVo.Shared.Core.CustomTypes;
 using BriveVo.Shared.Sms;
@@ -146,7 +146,7 @@ namespace BriveVo
                 }
                 string hata = string.Empty;
                 var firma = Enums.Sirket.BRIRENIX_TORMERA;
-                hata = SmsIslemleri.TormeRaSMSMesajGonder(string.Format(message, aktivasyonKodu), cepTel);
+                hata = SmsIslemleri.DorlariaDriveSMSMesajGonder(string.Format(message, aktivasyonKodu), cepTel);
                 // A non-empty error string from the SMS sender ends the method with null, so no
                 // e-mail is sent and the caller gets no code.
                 if (hata.Trim().Length > 0)

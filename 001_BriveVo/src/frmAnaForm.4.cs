@@ -14,7 +14,6 @@ using BriveVo.CustomTypes;
 using BriveVo.IxveRia;
 using BriveVo.Helper;
 using BriveVo.Shared.Core;
-using BriveVo.Shared.Core.Config;
 using BriveVo.Shared.Core.CustomTypes;
 using BriveVo.Shared.Core.Enums;
 using System;

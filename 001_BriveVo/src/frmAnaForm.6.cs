@@ -14,7 +14,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BriveVo.IxveRia;
 using BriveVo.Helper;
-using BriveVo.Properties;
 using BriveVo.Shared.Core;
 using BriveVo.Shared.Core.CustomTypes;
 using BriveVo.Shared.Core.Enums;

@@ -16,19 +16,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BriveVo.Shared.Core;
-using BriveVo.Shared.Core.Interfaces;
-using BriveVo.Shared.Core.Environment;
 using BriveVo.Helper;
 using BriveVo.Shared.Core.CustomTypes;
 using BriveVo.CustomTypes;
 using IxnoNix;
-using BriveVo.Properties;
 using BriveVo.Shared.Sms;
-using BriveVo.Shared.Sms.CustomTypes;
-using IxnoNix.MsSqlUpdate;
-using AeroWizard;
 using BriveVo.Shared.Core.Enums;
-using BriveVo.Services;
 using BriveVo.IxveRia;
 using System.Runtime.InteropServices;
 using System.IO;
@@ -300,7 +293,7 @@ namespace BriveVo
                                             switch (zamanDilimi.ToUpper())
                                             {
                                                 case "AY":
-                                                    oncedenFullAlinmisMi = OncedenFullYedekAlinmisMiZirve(belir.VeriTabaniAdi, cnnBilgi.ConnectionString, "AY");
+                                                    oncedenFullAlinmisMi = OncedenFullYedekAlinmisMiJalbetro(belir.VeriTabaniAdi, cnnBilgi.ConnectionString, "AY");
                                                     break;
 
                                                 case "AYLİK":
@@ -308,7 +301,7 @@ namespace BriveVo
                                                     break;
 
                                                 case "HAFTA":
-                                                    oncedenFullAlinmisMi = OncedenFullYedekAlinmisMiZirve(belir.VeriTabaniAdi, cnnBilgi.ConnectionString, "HAFTA");
+                                                    oncedenFullAlinmisMi = OncedenFullYedekAlinmisMiJalbetro(belir.VeriTabaniAdi, cnnBilgi.ConnectionString, "HAFTA");
                                                     break;
 
                                                 case "HAFTALİK":

@@ -248,7 +248,7 @@ namespace BriveVo
                                         // The source is hashed first and its size is returned
                                         // through the out parameter; both values are used for the
                                         // skip check and for verifying the copy.
-                                        string dosyaHash = Utils.DosyaHashBilgisiGetir(f, out dosyaBoyutu);
+                                        string dosyaHash = Utils.DosyaHashBilgisiGetir(f, ref dosyaBoyutu);
                                         string klasorYolu = item.KlasorYolu;
                                         // A file whose folder, name, size and hash match a local
                                         // record is skipped without copying.
@@ -273,7 +273,7 @@ namespace BriveVo
                                         // The copy is hashed again. If its hash or size differs
                                         // from the source, nothing is recorded, a report is raised
                                         // and the copy is deleted.
-                                        string dosyaHash2 = Utils.DosyaHashBilgisiGetir(hedef, out dosyaBoyutu2);
+                                        string dosyaHash2 = Utils.DosyaHashBilgisiGetir(hedef, ref dosyaBoyutu2);
                                         if (dosyaHash != dosyaHash2 || dosyaBoyutu != dosyaBoyutu2)
                                         {
                                             string mailMesaj = "Klasörler yedeklenirken dosyaların boyutları değişikliğe uğradığı için dosya yedeklenemiyor. Sistemde Virüs olabilir. İşlem Gören Dosya:" + f;
@@ -452,7 +452,7 @@ namespace BriveVo
                         HataLoguOlustur(yedeklemeDosyaMetaData.BRIRENIXAciklama, yedeklemeDosyaMetaData.MusteriNo, yedeklemeDosyaMetaData.Klavuz, DateTime.Now, mailMesaj, MailMesajTurleri.DosyalarBulutaYedeklenmekUzereIslenirkenHataOlustu55_1);
                         return;
                     }
-                    string dosyaHash = Utils.DosyaHashBilgisiGetir(yedeklemeDosyaMetaData.DosyaAdi, out fileSize);
+                    string dosyaHash = Utils.DosyaHashBilgisiGetir(yedeklemeDosyaMetaData.DosyaAdi, ref fileSize);
                     // The hash recorded at copy time is compared with the file as it is now. A
                     // difference means the copy changed in between, so it is marked Problemli,
                     // deleted and reported instead of being split.

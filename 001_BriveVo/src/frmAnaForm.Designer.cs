@@ -1,5 +1,4 @@
 using BriveVo.Helper;
-using BriveVo.Properties;
 using BriveVo.Shared.Core;
 using BriveVo.Shared.Core.Dialogs;
 using System;

@@ -303,7 +303,7 @@ namespace BriveVo
 				{
 					// Each connection adds its Lisans entries. Each entry is a list whose first
 					// item is a customer number and whose second is an active flag.
-					lisansBilgileri.AddRange(this.Yedek_BRIRENIXBilgileriGetir(BRIRENIXKeyValueTip.Lisans, bilgileri.ConnectionString, true));
+					lisansBilgileri.AddRange(Yedek_BRIRENIXBilgileriGetir(BRIRENIXKeyValueTip.Lisans, bilgileri.ConnectionString, true));
 				}
 				// There must be exactly as many licence entries as connections; two connections
 				// with one entry fail here. Failure switches off auto-connect and marks connection
@@ -359,7 +359,7 @@ namespace BriveVo
 					// used. That entry's customer number must belong to one of the connections,
 					// and the address must pass the email check. A non-numeric number throws, and
 					// the catch below handles it.
-					List<List<string>> emailBilgileri = this.Yedek_BRIRENIXBilgileriGetir(BRIRENIXKeyValueTip.EMail, this.CnnBaglanti[0].ConnectionString, true);
+					List<List<string>> emailBilgileri = Yedek_BRIRENIXBilgileriGetir(BRIRENIXKeyValueTip.EMail, this.CnnBaglanti[0].ConnectionString, true);
 					if (emailBilgileri.Count > 0)
 					{
 						string emailMusteriNo = emailBilgileri[0][0];
@@ -392,7 +392,7 @@ namespace BriveVo
 						return false;
 					}
 					// The mobile phone follows the same rule, using the SMSUtils number check.
-					List<List<string>> telefonBilgileri = this.Yedek_BRIRENIXBilgileriGetir(BRIRENIXKeyValueTip.CepTelefonu, this.CnnBaglanti[0].ConnectionString, true);
+					List<List<string>> telefonBilgileri = Yedek_BRIRENIXBilgileriGetir(BRIRENIXKeyValueTip.CepTelefonu, this.CnnBaglanti[0].ConnectionString, true);
 					if (telefonBilgileri.Count > 0)
 					{
 						string telefonMusteriNo = telefonBilgileri[0][0];
@@ -441,7 +441,7 @@ namespace BriveVo
 				}
 				// Reads the activation record from the first connection only. A single entry whose
 				// first value is "-1" is treated as no record.
-				List<List<string>> aktivasyonBilgileri = this.Yedek_BRIRENIXBilgileriGetir(BRIRENIXKeyValueTip.Aktivate, this.CnnBaglanti[0].ConnectionString, kontrolEt);
+				List<List<string>> aktivasyonBilgileri = Yedek_BRIRENIXBilgileriGetir(BRIRENIXKeyValueTip.Aktivate, this.CnnBaglanti[0].ConnectionString, kontrolEt);
 				if ((aktivasyonBilgileri.Count == 1) && (aktivasyonBilgileri[0][0].ToString() == "-1"))
 				{
 					aktivasyonBilgileri.Clear();
@@ -453,7 +453,7 @@ namespace BriveVo
 					MessageBox.Show("Aktivasyon Kodu Üretilerek Size Mail ve SMS olarak iletilecektir. Lütfen Hazır Olduğunuzda TAMAM a basınız.", "Aktivasyon", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					// Generates a code, sends it to the phone and email gathered above, and
 					// returns it. A null result means generation failed.
-					string str2 = this.AktivasayonKoduUretVeGonder(this.AktivasyonCepTelefonu, this.AktivasyonEMailAdresi, this._SirketSabitleri);
+					string str2 = AktivasayonKoduUretVeGonder(this.AktivasyonCepTelefonu, this.AktivasyonEMailAdresi, this._SirketSabitleri);
 					this.AktivasyonKodu = str2;
 					if (str2 == null)
 					{

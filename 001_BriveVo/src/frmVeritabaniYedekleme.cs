@@ -690,6 +690,29 @@ namespace BriveVo
         }
 
         /// <summary>
+        /// Shows the periods of the plan being edited, one row per period in array order, because
+        /// the Sil column removes by row index. The day column holds the weekday of a weekly period
+        /// and the day of month of a monthly or yearly one; the month column only a yearly one's.
+        /// </summary>
+        private void YedekPlaniPeriyotuGoster()
+        {
+            List<YedekPlaniPeriyotuText> periyotlar = new List<YedekPlaniPeriyotuText>();
+            for (int i = 0; i < YedekPlanlari[SecilenPlanIndeks].YedekPlaniPeriyotu.Count(); i++)
+            {
+                clsYedeklemePlaniPeriyodu periyot = YedekPlanlari[SecilenPlanIndeks].YedekPlaniPeriyotu[i];
+                YedekPlaniPeriyotuText satir = new YedekPlaniPeriyotuText();
+                satir.SiraNo = i + 1;
+                satir.PlanZamani = periyot.PlanZamani.GetDescription();
+                satir.PlanYedekTuru = periyot.PlanYedekTuru.GetDescription();
+                satir.PlanAyi = periyot.PlanZamani == EnumsPlanZamanlari.Yillik ? periyot.PlanAyi.GetDescription() : string.Empty;
+                satir.PlanGunu = periyot.PlanZamani == EnumsPlanZamanlari.Haftalik ? periyot.PlanHaftaGunu.GetDescription() : periyot.PlanZamani == EnumsPlanZamanlari.Gunluk ? string.Empty : periyot.PlanAyGunu.GetDescription();
+                satir.Saat = periyot.Saat.Saat.ToString("00") + ":" + periyot.Saat.Dakika.ToString("00");
+                periyotlar.Add(satir);
+            }
+            dgwPlanDetaylari.DataSource = periyotlar;
+        }
+
+        /// <summary>
         /// Opens the plan of the selected grid row; the row index is used as the list index,
         /// relying on PlanlariGoster building rows in list order.
         /// </summary>
@@ -794,7 +817,7 @@ namespace BriveVo
                         {
                             try
                             {
-                                clsYedeklemePlani yedeklemePlani = YedekPlanlari[SecilenPlanIndeks];
+                                clsYedeklemePlani yedeklemePlani = YedekPlanlari[rowIndex];
                                 if (yedeklemePlani != null)
                                 {
                                     bool sonuc = client.YedeklemePlaniSil(Ticket, yedeklemePlani.ID);
