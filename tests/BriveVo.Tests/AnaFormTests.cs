@@ -28,6 +28,7 @@ namespace BriveVo.Tests
     public class AnaFormPenceresi : IDisposable
     {
         public frmAnaForm Form;
+        Thread formThreadi;
         public string Cs = "Data Source=127.0.0.1,14330;Initial Catalog=af_" + Guid.NewGuid().ToString("N") + ";User ID=sa;Password=x;Encrypt=false";
         readonly string kayitKlasoru = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono/registry/CurrentUser/software/" + Const.ClientTuru.ToLowerInvariant());
 
@@ -46,7 +47,7 @@ namespace BriveVo.Tests
                 k.Flush();
             }
             var hazir = new ManualResetEvent(false);
-            var t = new Thread(() =>
+            formThreadi = new Thread(() =>
             {
                 Form = new frmAnaForm();
                 object anahtar = typeof(Form).GetField("LoadEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
@@ -55,9 +56,9 @@ namespace BriveVo.Tests
                 Form.Shown += (s, e) => hazir.Set();
                 Application.Run(Form);
             });
-            t.SetApartmentState(ApartmentState.STA);
-            t.IsBackground = true;
-            t.Start();
+            formThreadi.SetApartmentState(ApartmentState.STA);
+            formThreadi.IsBackground = true;
+            formThreadi.Start();
             Assert.True(hazir.WaitOne(120000));
         }
 
@@ -68,8 +69,9 @@ namespace BriveVo.Tests
 
         public void Dispose()
         {
-            Form.Invoke((MethodInvoker)Application.ExitThread);
-            Directory.Delete(kayitKlasoru, true);
+            Form.Invoke((MethodInvoker)(() => { Form.Dispose(); Application.ExitThread(); }));
+            formThreadi.Join(30000);
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\" + Const.ClientTuru);
             if (Directory.Exists(kayitKlasoru + ".test")) Directory.Move(kayitKlasoru + ".test", kayitKlasoru);
         }
     }

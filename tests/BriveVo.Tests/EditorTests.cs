@@ -1,7 +1,8 @@
 /*
  * The editors and managers opened from the main window, end to end through their own handlers on the
  * shared UI thread of FormsTests, against the stand-ins: database backup plans and their run times,
- * the backup analysis, and sub-accounts with activation and folder shares. The signed-in state comes from
+ * the backup analysis, sub-accounts with activation and folder shares, and an upload through a relay that
+ * spoils the backend's piece hashes. The signed-in state comes from
  * FormsTests.OturumAc (the program's own sign-in calls after the licence gate). The dialogs and message
  * boxes the forms open are answered by a watcher thread (Yanitlayici) on their own threads.
  */
@@ -115,8 +116,9 @@ namespace BriveVo.Tests
                 foreach (string tur in new[] { "Gunluk", "Haftalik", "Aylik", "Yillik", "Gunluk" }) Tikla(frm, "btn" + tur + "PeriyotBelirle_Click");
                 Assert.Equal(4, Alan<DataGridView>(frm, "dgwPlanDetaylari").Rows.Count);
                 Tikla(frm, "btnKaydet_Click");
-                ListBox vtListesi = Alan<ListBox>(frm, "lbxVeritabanlari");
-                vtListesi.SelectedIndex = vtListesi.Items.IndexOf(vt);
+                Alan<TextBox>(frm, "txtVeritabaniAra").Text = vt; // filtered, so the list is not scrolled: Mono's ListBox paint fails when a scrolled list is drained, and its unhandled-error path closes the form
+                Tikla(frm, "EditBox_KeyUp", null, new KeyEventArgs(Keys.None));
+                Alan<ListBox>(frm, "lbxVeritabanlari").SelectedIndex = 0;
                 Tikla(frm, "btnSecileniAktar_Click");
                 Tikla(frm, "btnKaydet_Click");
                 Assert.Equal(new[] { "Plan Adı Girilmeli", "Aynı anda başka periyot tanımı var.", "Yedeklenecek Veritabanlarını Seçmelisiniz" }, y.Mesajlar);
@@ -126,7 +128,6 @@ namespace BriveVo.Tests
                 Assert.Equal(vt, kayitli.YedeklemeVeriTabaniListesi.Single().VeriTabaniAdi);
                 Assert.Equal(4, kayitli.YedekPlaniPeriyotu.Length);
 
-                Application.DoEvents(); // pending paints outside the dialog's loop: a Mono ListBox paint error there ends it
                 Tikla(frm, "btnPlanZamanlariGoster_Click");
                 List<DateTime> tarihler = zamanlar.Where(x => x.PlanAdi == ad).Select(x => x.Tarih).ToList();
                 Assert.True(tarihler.Count > 4);
@@ -140,8 +141,58 @@ namespace BriveVo.Tests
                 Tikla(frm, "btnKaydet_Click");
                 Assert.Equal(ad + " 2", Plan(ticket, id).PlanAdi);
 
+                satir = frm.YedekPlanlari.FindIndex(x => x.ID == id);
+                Tikla(frm, "dgwPlanlar_CellContentClick", planlar, new DataGridViewCellEventArgs(planlar.Columns["Sil"].Index, satir));
+                Assert.Null(Plan(ticket, id));
+
                 frm.Close();
             });
+        }
+
+        [Fact]
+        public void DosyaYukleme_ParcaHashiTutmazsaYayinlamaz()
+        {
+            clsTicket ticket;
+            clsDASinfo info = OturumAc(out ticket);
+            string aktarici = "127.0.0.1:" + new Random().Next(20000, 30000), dosya = Path.Combine(Path.GetTempPath(), "fh_" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(dosya, "parca");
+            var dinleyici = new HttpListener(); // relays to the backend stand-in, spoiling the hash of each piece's answer
+            dinleyici.Prefixes.Add("http://" + aktarici + "/");
+            dinleyici.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    for (HttpListenerContext c; (c = dinleyici.GetContext()) != null; c.Response.Close())
+                    {
+                        var istek = (HttpWebRequest)WebRequest.Create("http://" + Sunucu + c.Request.RawUrl);
+                        istek.Method = "POST";
+                        istek.ContentType = c.Request.ContentType;
+                        istek.Headers["SOAPAction"] = c.Request.Headers["SOAPAction"];
+                        using (Stream govde = istek.GetRequestStream()) c.Request.InputStream.CopyTo(govde);
+                        string yanit;
+                        using (WebResponse cevap = istek.GetResponse()) yanit = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+                        if (c.Request.Headers["SOAPAction"].Contains("/UploadFileParcali")) yanit = Regex.Replace(yanit, @"(<(\w+:)?Hash[^>]*>)", "${1}0");
+                        c.Response.ContentType = c.Request.ContentType;
+                        byte[] veri = Encoding.UTF8.GetBytes(yanit);
+                        c.Response.OutputStream.Write(veri, 0, veri.Length);
+                    }
+                }
+                catch (HttpListenerException) { } // Stop ends the relay
+            }) { IsBackground = true }.Start();
+            using (var y = new Yanitlayici(f => { }))
+            FormThreadinde(() =>
+            {
+                var frm = new frmDosyaKlasorYonetimi(new clsSirketSabitleri(), ticket, info, aktarici, ServisUtils.WeltaViaParametreleriGetir(info));
+                frm.Show();
+                TreeView agac = Alan<TreeView>(frm, "tvKlasorler");
+                agac.SelectedNode = agac.Nodes[0];
+                frm.GetType().GetMethod("DosyalariYukle", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { new[] { dosya } });
+                Assert.Equal(new[] { "'" + Path.GetFileName(dosya) + "' dosyası " + new clsSirketSabitleri().UrunAdi + " a yüklenemedi. Dosya Hash bütünlüğü bozuldu." }, y.Mesajlar);
+                Assert.DoesNotContain((List<clsDosyaMetaData>)Alan<DataGridView>(frm, "dgwDosyalar").DataSource, x => x.DosyaAdi == Path.GetFileName(dosya));
+                frm.Close();
+            });
+            dinleyici.Stop();
         }
 
         [Fact]
