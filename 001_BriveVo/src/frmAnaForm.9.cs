@@ -246,7 +246,7 @@ namespace BriveVo
                                         surecHataVerdiyse = true;
                                         long dosyaBoyutu = 0, dosyaBoyutu2 = 0;
                                         // The source is hashed first and its size is returned
-                                        // through the out parameter; both values are used for the
+                                        // through the ref parameter; both values are used for the
                                         // skip check and for verifying the copy.
                                         string dosyaHash = Utils.DosyaHashBilgisiGetir(f, ref dosyaBoyutu);
                                         string klasorYolu = item.KlasorYolu;
