@@ -11,14 +11,24 @@ trap stop_standins EXIT
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 passed=0; failed=0; rc=0
 for sinif in $(grep -ho "public class [A-Za-z]*Tests\b" tests/BriveVo.Tests/*.cs | awk '{print $3}'); do
-	timeout 900 xvfb-run -a mono "$runner" tests/BriveVo.Tests/bin/Debug/net48/BriveVo.Tests.dll -parallel none -noshadow \
-		-class "BriveVo.Tests.$sinif" > "$BRIVEVO_DATA/$sinif.log" 2>&1 || rc=1
-	grep -E "^\s+(BriveVo|Total|\S+ \[FAIL\])|\[FAIL\]|Assert|Failure|Expected|Actual" "$BRIVEVO_DATA/$sinif.log"
-	line=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$BRIVEVO_DATA/$sinif.log" | tail -1)
-	[ -n "$line" ] || { echo "$sinif: no summary"; tail -20 "$BRIVEVO_DATA/$sinif.log"; rc=1; continue; }
-	t=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/'); f=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
-	s=$(echo "$line" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')
-	passed=$((passed + t - f - s)); failed=$((failed + f))
+	log="$BRIVEVO_DATA/$sinif.log"
+	xvfb-run -a mono "$runner" tests/BriveVo.Tests/bin/Debug/net48/BriveVo.Tests.dll -parallel none -noshadow -verbose \
+		-class "BriveVo.Tests.$sinif" > "$log" 2>&1 &
+	kosan=$!
+	# Under Mono a class whose window loops are left running can hang the runner's unload after its last test:
+	# once the runner says Finished it gets 30 s to exit, the whole class 900 s.
+	bitti=0
+	for i in $(seq 900); do
+		kill -0 $kosan 2>/dev/null || break
+		grep -q "^  Finished:" "$log" && bitti=$((bitti + 1))
+		[ $bitti -gt 30 ] && break
+		sleep 1
+	done
+	pkill -f "xunit.console.exe.*BriveVo.Tests.$sinif\b" 2>/dev/null; wait $kosan 2>/dev/null
+	grep -E "\[FAIL\]|Assert|Failure|Expected|Actual" "$log"
+	grep -q "^  Finished:" "$log" || { echo "$sinif: did not finish"; tail -20 "$log"; rc=1; }
+	f=$(grep -c "\[FAIL\]" "$log"); t=$(grep -c "\[FINISHED\]" "$log")
+	passed=$((passed + t - f)); failed=$((failed + f))
 done
 echo "$passed passed, $failed failed"
 [ "$rc" = 0 ] && [ "$failed" = 0 ]

@@ -43,7 +43,7 @@ namespace BriveVo.Tests
 
         public void Dispose()
         {
-            Ui.Invoke((MethodInvoker)Application.ExitThread);
+            // The UI thread stays: the abandoned loops still marshal their idle updates to it.
             if (Directory.Exists(kayitKlasoru)) Directory.Delete(kayitKlasoru, true);
             if (Directory.Exists(kayitKlasoru + ".yedek")) Directory.Move(kayitKlasoru + ".yedek", kayitKlasoru);
         }
