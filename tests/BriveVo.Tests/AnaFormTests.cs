@@ -161,6 +161,38 @@ namespace BriveVo.Tests
             Assert.Equal(0, Say("SELECT count(*) FROM YEDEK_BRIRENIX WHERE AD = 'Aktivate'"));
         }
 
+        [Fact]
+        public void PlanlamaSifresiYanlissa_UyarirVeEditoruAcmaz()
+        {
+            FieldInfo bagli = typeof(frmAnaForm).GetField("BaglandiMi", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
+            p.Form.Invoke((MethodInvoker)(() => { bagli.SetValue(p.Form, true); Alan<TextBox>("tbSifre").Text = "dogru"; }));
+            bool bitti = false, uyari = false, editorAcildi = false;
+            p.Form.BeginInvoke((MethodInvoker)(() => { Cagir("btnYedeklemePlanlama_Click", p.Form, EventArgs.Empty); bitti = true; }));
+            for (int i = 0; i < 300 && !bitti; i++)
+            {
+                Thread.Sleep(200);
+                p.Form.Invoke((MethodInvoker)(() =>
+                {
+                    foreach (Form acik in Application.OpenForms.Cast<Form>().Where(f => f != p.Form && f.Visible).ToList())
+                    {
+                        if (acik is BriveVo.Shared.Core.Dialogs.dlgVeriGiris)
+                        {
+                            acik.Controls.Find("tbDeger", true)[0].Text = "yanlis";
+                            acik.DialogResult = DialogResult.OK;
+                            continue;
+                        }
+                        uyari |= acik.Text == "Veri Tabanı Yedek Planlama";
+                        editorAcildi |= acik is frmVeritabaniYedekleme;
+                        acik.Close();
+                    }
+                }));
+            }
+            p.Form.Invoke((MethodInvoker)(() => bagli.SetValue(p.Form, false)));
+            Assert.True(bitti);
+            Assert.True(uyari);
+            Assert.False(editorAcildi);
+        }
+
         [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr ad);
         [DllImport("libX11.so.6")] static extern IntPtr XDefaultRootWindow(IntPtr d);
         [DllImport("libX11.so.6")] static extern int XQueryTree(IntPtr d, IntPtr w, out IntPtr kok, out IntPtr ust, out IntPtr cocuklar, out int sayi);
