@@ -8,11 +8,15 @@
  *   - the installation rows of YEDEK_BRIRENIX in the customer database: Lisans "<no>~EVET", EMail
  *     "<no>~<address>" and CepTelefonu "<no>~<phone>", encoded the way the licence gate reads them.
  *     The table is made with BriveVo's own columns when it is not there yet. No activation row is
- *     ever written: the activation stays with the program's licence gate.
+ *     ever written: the activation stays with the program's licence gate;
+ *   - the schedule tables BRIRENIX and YEDEKLEME_ANLIK_BRIRENIX, from 002_IxnoNix/BrirenixTablolari.sql
+ *     (one GO batch at a time), when they are not there yet. It adds no rows to them.
  * Start: mono Installer.exe <root folder> [customer no=1] [server=127.0.0.1,14330] [e-mail] [phone]
  */
 using System;
 using System.Data.SqlClient;
+using System.IO;
+using System.Text.RegularExpressions;
 using Microsoft.Win32;
 using BriveVo.Shared.Core;
 
@@ -50,11 +54,16 @@ namespace Installer
             using (SqlConnection cnn = new SqlConnection(connectionString))
             {
                 cnn.Open();
-                using (SqlCommand cmd = new SqlCommand("SELECT count(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'YEDEK_BRIRENIX'", cnn))
+                if (!TabloVarMi(cnn, "YEDEK_BRIRENIX"))
                 {
-                    if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
+                    Calistir(cnn, "CREATE TABLE [dbo].[YEDEK_BRIRENIX]([ID] [int] IDENTITY(1,1) NOT NULL, [AD] [nvarchar](255) NULL, [DEGER] [nvarchar](4000) NULL, [KAYNAK] [nvarchar](4000) NULL, CONSTRAINT [PK_YEDEK_BRIRENIX] PRIMARY KEY CLUSTERED ([ID] ASC))");
+                }
+                if (!TabloVarMi(cnn, "BRIRENIX"))
+                {
+                    string sema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrirenixTablolari.sql"));
+                    foreach (string komut in Regex.Split(sema, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                     {
-                        Calistir(cnn, "CREATE TABLE [dbo].[YEDEK_BRIRENIX]([ID] [int] IDENTITY(1,1) NOT NULL, [AD] [nvarchar](255) NULL, [DEGER] [nvarchar](4000) NULL, [KAYNAK] [nvarchar](4000) NULL, CONSTRAINT [PK_YEDEK_BRIRENIX] PRIMARY KEY CLUSTERED ([ID] ASC))");
+                        if (komut.Trim() != "") Calistir(cnn, komut);
                     }
                 }
                 foreach (string[] satir in new[] {
@@ -73,6 +82,15 @@ namespace Installer
         static string Kodla(string deger)
         {
             return KriptoIslemleri.Encode(deger, Const.Veri_Kripto_Key, Alfabe, 0, 5);
+        }
+
+        static bool TabloVarMi(SqlConnection cnn, string tablo)
+        {
+            using (SqlCommand cmd = new SqlCommand("SELECT count(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = @TABLO", cnn))
+            {
+                cmd.Parameters.AddWithValue("@TABLO", tablo);
+                return Convert.ToInt32(cmd.ExecuteScalar()) > 0;
+            }
         }
 
         static void Calistir(SqlConnection cnn, string sorgu, params string[] parametreler)

@@ -1,14 +1,15 @@
 /*
  * IxnoNix.DataServices against the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:14330, which
  * .ci/run starts before the tests. Each test works in a database of its own (a new Initial Catalog),
- * whose backup tables it makes with the columns of the CREATE scripts in frmAnaForm.2.cs; the schedule
- * table BRIRENIX, which no script of the program makes, is made with the columns its readers use.
+ * whose backup tables it makes with the columns of the CREATE scripts in frmAnaForm.2.cs, and the schedule
+ * tables with the script the program ships (002_IxnoNix/BrirenixTablolari.sql).
  */
 using System;
 using System.Data.SqlClient;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Text.RegularExpressions;
 using BriveVo.Shared.Core;
 using BriveVo.Shared.Core.CustomTypes;
 using BriveVo.Shared.Core.Enums;
@@ -21,7 +22,7 @@ namespace BriveVo.Tests
     {
         const int MusteriNo = 42;
 
-        static readonly string[] Tablolar =
+        static readonly string[] Tablolar = new[]
         {
             "CREATE TABLE [dbo].[YEDEKLEME_BRIRENIX_AYARLARI]([ID] [int] IDENTITY(1,1) NOT NULL, [KullaniciAdi] [nvarchar](1024) NOT NULL, [Sifre] [nvarchar](1024) NOT NULL, [KlasorAdi] [nvarchar](1024) NOT NULL, [IpAdresi] [nvarchar](1024) NOT NULL, CONSTRAINT [PK_YEDEKLEME_BRIRENIX_AYARLARI] PRIMARY KEY CLUSTERED ([ID] ASC))",
             "CREATE TABLE [dbo].[YEDEKLEME_DOSYA_METADATA]([ID] [uniqueidentifier] NOT NULL, [IsListesiRef] [uniqueidentifier] NOT NULL, [DosyaAdi] [varchar](2048) NOT NULL, [Hash] [varchar](255) NOT NULL, [DosyaBoyutu] [bigint] NOT NULL, [BaslangicZamani] [datetime] NOT NULL, [IsDurumu] [int] NOT NULL, [MetaDataKaydiOlusturulduMu] [bit] NOT NULL CONSTRAINT [DF_YEDEKLEME_DOSYA_METADATA_MetaDataKaydiOlusturulduMu] DEFAULT (0), [BrirenixMetaDataID] [uniqueidentifier] NULL, CONSTRAINT [PK_YEDEKLEME_DOSYA_METADATA] PRIMARY KEY CLUSTERED ([ID] ASC))",
@@ -30,9 +31,14 @@ namespace BriveVo.Tests
             "CREATE TABLE [dbo].[YEDEKLEME_MAIL_MESAJLARI]([ID] [uniqueidentifier] NOT NULL, [MesajTuru] [int] NOT NULL, [EMail] [varchar](255) NOT NULL, [Konu] [varchar](255) NOT NULL, [Mesaj] [varchar](8000) NOT NULL, [Tarih] [datetime] NOT NULL CONSTRAINT [DF_YEDEKLEME_MAIL_MESAJLARI_Tarih] DEFAULT (getdate()), CONSTRAINT [PK_YEDEKLEME_MAIL_MESAJLARI] PRIMARY KEY CLUSTERED ([ID] ASC))",
             "CREATE TABLE [dbo].[YEDEKLEME_YEDEKLENENLER]([ID] [uniqueidentifier] NOT NULL, [KlasorYolu] [varchar](1024) NOT NULL, [DosyaAdi] [varchar](1024) NOT NULL, [DosyaBoyutu] [int] NOT NULL, [DosyaHash] [varchar](100) NOT NULL, [Tarih] [datetime] NOT NULL, CONSTRAINT [PK_YEDEKLEME_YEDEKLENENLER] PRIMARY KEY CLUSTERED ([ID] ASC))",
             "CREATE TABLE [dbo].[YEDEK_BRIRENIX]([ID] [int] IDENTITY(1,1) NOT NULL, [AD] [nvarchar](255) NULL, [DEGER] [nvarchar](4000) NULL, [KAYNAK] [nvarchar](4000) NULL, CONSTRAINT [PK_YEDEK_BRIRENIX] PRIMARY KEY CLUSTERED ([ID] ASC))",
-            "CREATE TABLE [dbo].[BRIRENIX]([ID] [int] NOT NULL, [ACIKLAMA] [nvarchar](255) NULL, [ZAMAN_DILIMI] [nvarchar](50) NULL, [KLAVUZ] [nvarchar](255) NULL, [SECILI] [int] NULL, [KLASOR_YOLU] [nvarchar](1024) NULL, [KLASOR_ADI] [nvarchar](1024) NULL, [VT_ADI] [nvarchar](255) NULL, [ALT_KLASORE_BAK] [bit] NULL, [VT_BACKUP_TURU] [int] NULL, [ISLEM_ZAMANI] [datetime] NULL, [BASLANGIC_ZAMANI] [datetime] NULL)",
-            "CREATE TABLE [dbo].[YEDEKLEME_ANLIK_BRIRENIX]([ID] [int] NOT NULL, [ACIKLAMA] [nvarchar](255) NULL, [ZAMAN_DILIMI] [nvarchar](50) NULL, [KLAVUZ] [nvarchar](255) NULL, [SECILI] [int] NULL, [KLASOR_YOLU] [nvarchar](1024) NULL, [KLASOR_ADI] [nvarchar](1024) NULL, [VT_ADI] [nvarchar](255) NULL, [ALT_KLASORE_BAK] [bit] NULL, [VT_BACKUP_TURU] [int] NULL, [ISLEM_ZAMANI] [datetime] NULL, [BASLANGIC_ZAMANI] [datetime] NULL)",
-        };
+        }.Concat(BrirenixTablolari()).ToArray();
+
+        /// <summary>The GO batches of the schedule tables' script, copied beside the program.</summary>
+        internal static string[] BrirenixTablolari()
+        {
+            string sema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BrirenixTablolari.sql"));
+            return Regex.Split(sema, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase).Where(x => x.Trim() != "").ToArray();
+        }
 
         /// <summary>A new database on the stand-in; with tablolarla, holding the tables above.</summary>
         static string VeriTabani(out string vtAdi, bool tablolarla = true)

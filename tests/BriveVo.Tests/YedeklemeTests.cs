@@ -251,8 +251,7 @@ namespace BriveVo.Tests
         public void OzelVeriTabani_BrirenixSatiriIsSatiriOlur()
         {
             Ac();
-            Deger("CREATE TABLE [dbo].[BRIRENIX]([ID] [int] NOT NULL, [ACIKLAMA] [nvarchar](255) NULL, [ZAMAN_DILIMI] [nvarchar](50) NULL, [KLAVUZ] [nvarchar](255) NULL, [SECILI] [int] NULL, [KLASOR_YOLU] [nvarchar](1024) NULL, [KLASOR_ADI] [nvarchar](1024) NULL, [VT_ADI] [nvarchar](255) NULL, [ALT_KLASORE_BAK] [bit] NULL, [VT_BACKUP_TURU] [int] NULL, [ISLEM_ZAMANI] [datetime] NULL, [BASLANGIC_ZAMANI] [datetime] NULL)");
-            Deger("CREATE TABLE [dbo].[YEDEKLEME_ANLIK_BRIRENIX]([ID] [int] NOT NULL, [ACIKLAMA] [nvarchar](255) NULL, [ZAMAN_DILIMI] [nvarchar](50) NULL, [KLAVUZ] [nvarchar](255) NULL, [SECILI] [int] NULL, [KLASOR_YOLU] [nvarchar](1024) NULL, [KLASOR_ADI] [nvarchar](1024) NULL, [VT_ADI] [nvarchar](255) NULL, [ALT_KLASORE_BAK] [bit] NULL, [VT_BACKUP_TURU] [int] NULL, [ISLEM_ZAMANI] [datetime] NULL, [BASLANGIC_ZAMANI] [datetime] NULL)");
+            foreach (string komut in DataServicesTests.BrirenixTablolari()) Deger(komut);
             DateTime z = DateTime.Now.AddMinutes(-1);
             z = new DateTime(z.Year, z.Month, z.Day, z.Hour, z.Minute, 0);
             Deger("INSERT INTO BRIRENIX (ID,ACIKLAMA,ZAMAN_DILIMI,KLAVUZ,SECILI,KLASOR_YOLU,KLASOR_ADI,VT_ADI,ALT_KLASORE_BAK,VT_BACKUP_TURU,ISLEM_ZAMANI,BASLANGIC_ZAMANI) VALUES (0,'OZEL_VT_YEDEKLE','GUN','K1',1,'','Firma',@p0,NULL,1,@p1,@p1)", db, z);
