@@ -6,8 +6,9 @@
  *
  * Usage: mono BackendStandIn.exe PORT DATA_FOLDER (runs until killed)
  * Everything lives in DATA_FOLDER: users.txt (the seed, one user a line:
- * kullaniciAdi;sifre;kotaMB[;email;telefon;adiSoyadi], lines starting with # skipped), backend.xml (all
- * records: users, folders, files, plans, folder settings, shares, terminal records, provisions),
+ * kullaniciAdi;sifre;kotaMB[;email;telefon;adiSoyadi[;hesapDondurulduMu true|false]], lines starting with #
+ * skipped), backend.xml (all records: users with their frozen flag and the companies their backup analysis
+ * reported, folders, files, plans, folder settings, shares, terminal records, provisions),
  * parcalar/<metaDataId>/ (uploaded pieces) and dosyalar/<fileId> (published files).
  * Sign-in is a plain check of the user's name and password against these records; credentials arrive
  * encoded as the client's clsStringChipper.Encrypt makes them, with either of the program's two keys.
@@ -42,6 +43,8 @@ namespace BriveVo.Stubs.Backend
         [DataMember] public string Unvani;
         [DataMember] public Guid KurumNumarasi;
         [DataMember] public long RootKlasorId;
+        [DataMember] public bool HesapDondurulduMu;
+        [DataMember] public clsFirmaListesi[] FirmaListesi;
     }
 
     [DataContract]
@@ -156,6 +159,7 @@ namespace BriveVo.Stubs.Backend
                     k.EMail = p.Length > 3 ? p[3].Trim() : k.EMail;
                     k.Telefon = p.Length > 4 ? p[4].Trim() : k.Telefon;
                     k.AdiSoyadi = p.Length > 5 ? p[5].Trim() : (k.AdiSoyadi ?? k.KullaniciAdi);
+                    k.HesapDondurulduMu = p.Length > 6 ? bool.Parse(p[6].Trim()) : k.HesapDondurulduMu;
                 }
             }
             Kaydet();
@@ -286,7 +290,7 @@ namespace BriveVo.Stubs.Backend
         clsKullanici KullaniciBilgisi(Kullanici k)
         {
             if (k == null) return null;
-            return new clsKullanici { ID = k.ID, KullaniciId = k.Guid, KullaniciAdi = k.KullaniciAdi, AdiSoyadi = k.AdiSoyadi, Unvani = k.Unvani, EMail = k.EMail, Telefon = k.Telefon, KurumRef = k.ID, RootGrupID = k.KurumNumarasi, KullanicininSenkronizeEdecegiKlasorunGrupID = (int)k.RootKlasorId, HesapDondurulduMu = false, TanimlamaTarihi = DateTime.Now };
+            return new clsKullanici { ID = k.ID, KullaniciId = k.Guid, KullaniciAdi = k.KullaniciAdi, AdiSoyadi = k.AdiSoyadi, Unvani = k.Unvani, EMail = k.EMail, Telefon = k.Telefon, KurumRef = k.ID, RootGrupID = k.KurumNumarasi, KullanicininSenkronizeEdecegiKlasorunGrupID = (int)k.RootKlasorId, HesapDondurulduMu = k.HesapDondurulduMu, TanimlamaTarihi = DateTime.Now };
         }
 
         public clsKullanici KullaniciBilgileriGetir(clsTicket ticket, int kullaniciId)
@@ -378,6 +382,18 @@ namespace BriveVo.Stubs.Backend
                 veri.TerminalHatalari.Add(terminalHatalari);
                 Kaydet();
                 return true;
+            }
+        }
+
+        // The companies the program found on disk after a database backup pass, kept for the signed-in user.
+        public void YedeklemeAnalizBilgileriKaydet(clsTicket ticket, clsYedeklemeAnalizBilgileri yedeklemeAnalizBilgileri, clsFirmaListesi[] firmaListesi)
+        {
+            lock (kilit)
+            {
+                Kullanici k = KullaniciBul(ticket == null ? 0 : ticket.KullaniciId);
+                if (k == null) return;
+                k.FirmaListesi = firmaListesi;
+                Kaydet();
             }
         }
 

@@ -92,6 +92,8 @@ namespace BriveVo.Stubs.Backend
         bool OzelPaylasimKlasorleriEkle(clsTicket ticket, clsOzelPaylasimKlasorleri ozelPaylasimKlasorleri);
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/OzelPaylasimKlasorleriSil", ReplyAction="http://tempuri.org/IService/OzelPaylasimKlasorleriSilResponse")]
         bool OzelPaylasimKlasorleriSil(clsTicket ticket, System.Guid[] idListesi);
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/YedeklemeAnalizBilgileriKaydet", ReplyAction="http://tempuri.org/IService/YedeklemeAnalizBilgileriKaydetResponse")]
+        void YedeklemeAnalizBilgileriKaydet(clsTicket ticket, clsYedeklemeAnalizBilgileri yedeklemeAnalizBilgileri, clsFirmaListesi[] firmaListesi);
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/AltHesaplarinTanimlanacagiSunucuBilgileriGetir", ReplyAction="http://tempuri.org/IService/AltHesaplarinTanimlanacagiSunucuBilgileriGetirResponse")]
         clsAltHesapSunucuBilgileri AltHesaplarinTanimlanacagiSunucuBilgileriGetir(clsTicket ticket);
     }
