@@ -224,7 +224,7 @@ namespace BriveVo.Tests
         {
             clsTicket ticket;
             clsDASinfo info = OturumAc(out ticket);
-            string ad = "uye" + Guid.NewGuid().ToString("N").Substring(0, 8), eposta = ad + "@brivevo.local";
+            string ad = "uye" + Guid.NewGuid().ToString("N").Substring(0, 8), eposta = ad + "@brivevo.local", girilen = "ayse yilmaz";
             int id;
             using (ServiceClient client = ServisUtils.ServisNesnesiGetir(Sunucu))
             {
@@ -233,7 +233,7 @@ namespace BriveVo.Tests
             }
             Action<Form> yanit = f =>
             {
-                if (f is BriveVo.Shared.Core.Dialogs.dlgVeriGiris) { f.Controls.Find("tbDeger", true)[0].Text = ad; f.DialogResult = DialogResult.OK; }
+                if (f is BriveVo.Shared.Core.Dialogs.dlgVeriGiris) { f.Controls.Find("tbDeger", true)[0].Text = girilen; f.DialogResult = DialogResult.OK; }
                 else if (f is frmPaylasilanKlasorlerF) { TreeView agac = Alan<TreeView>(f, "tvKlasorler"); agac.SelectedNode = agac.Nodes[0]; Tikla(f, "btnTamam_Click"); }
                 else if (f is frmAltHesapAktiflestirmeOnay)
                 {
@@ -252,6 +252,10 @@ namespace BriveVo.Tests
             {
                 var frm = new frmAltHesaplar(new clsSirketSabitleri(), Sunucu, ticket, info, ServisUtils.WeltaViaParametreleriGetir(info));
                 frm.Show();
+                Tikla(frm, "btnVarolanKullaniciyiAltHesapOlarakEkle_Click");
+                Assert.Equal("Kullanıcı adında türkçe karakter veya boşluk bulunamaz.", y.Mesajlar.Single());
+                Assert.DoesNotContain(frm.AltHesapKullaniciListesi, x => x.KullaniciAdi == girilen);
+                girilen = ad;
                 Tikla(frm, "btnVarolanKullaniciyiAltHesapOlarakEkle_Click");
                 Func<clsAltHesapListesi> altHesap = () => frm.AltHesapKullaniciListesi.Single(x => x.KullaniciId == id);
                 DataGridView kullanicilar = Alan<DataGridView>(frm, "grdKullaniciListesi");

@@ -229,6 +229,7 @@ namespace BriveVo.Tests
             clsTicket ticket;
             clsDASinfo info = OturumAc(out ticket);
             string altHesap = "alt" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var y = new Yanitlayici())
             FormThreadinde(() =>
             {
                 var frm = new frmYeniAltHesapEkleme(new clsSirketSabitleri(), Sunucu, ticket, info, ServisUtils.WeltaViaParametreleriGetir(info), 0);
@@ -238,6 +239,11 @@ namespace BriveVo.Tests
                 Alan<TextBox>(frm, "tbKullaniciAdi").Text = altHesap;
                 Alan<TextBox>(frm, "tbEMailAdresi").Text = altHesap + "@example.com";
                 Alan<MaskedTextBox>(frm, "tbTelefon").Text = "05321234567";
+                Alan<TextBox>(frm, "tbSifre").Text = "Abcdefg1";
+                Alan<TextBox>(frm, "tbSifreTekrar").Text = "Abcdefg1";
+                Tikla(frm, "btnKaydet_Click");
+                Assert.StartsWith("Şifreniz en az 8 karakter,1 Büyük Harf, 1 Küçük Harf, 1 Rakam ve 1 Özel Karakterden", y.Mesajlar.Single());
+                Assert.NotEqual(DialogResult.OK, frm.DialogResult);
                 Alan<TextBox>(frm, "tbSifre").Text = "Gizli.1234";
                 Alan<TextBox>(frm, "tbSifreTekrar").Text = "Gizli.1234";
                 Tikla(frm, "btnKaydet_Click");

@@ -245,9 +245,12 @@ namespace BriveVo.Shared.Core
             return rakamlar;
         }
 
+        /// <summary>
+        /// True when the text holds a Turkish letter or a space.
+        /// </summary>
         public static bool TurkceKarakterVarMi(string metin)
         {
-            return (metin ?? string.Empty).IndexOfAny("çğıöşüÇĞİÖŞÜ".ToCharArray()) >= 0;
+            return (metin ?? string.Empty).IndexOfAny("çğıöşüÇĞİÖŞÜ ".ToCharArray()) >= 0;
         }
 
         public static bool MailAdresiGecerliMi(string mailAdresi)
@@ -256,11 +259,13 @@ namespace BriveVo.Shared.Core
         }
 
         /// <summary>
-        /// True when the password holds at least one letter and one digit.
+        /// True when the password holds an upper-case letter, a lower-case letter, a digit and one of the
+        /// special characters the callers' message lists; its length and spaces the callers check.
         /// </summary>
         public static bool SifreKontrol(string sifre)
         {
-            return (sifre ?? string.Empty).Any(char.IsLetter) && (sifre ?? string.Empty).Any(char.IsDigit);
+            sifre = sifre ?? string.Empty;
+            return sifre.Any(char.IsUpper) && sifre.Any(char.IsLower) && sifre.Any(char.IsDigit) && sifre.IndexOfAny("&#$()/<>[]'_%!+-@*.".ToCharArray()) >= 0;
         }
 
         /// <summary>
