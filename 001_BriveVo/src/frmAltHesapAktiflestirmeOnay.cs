@@ -186,6 +186,7 @@ namespace BriveVo
                 if (!eMailBasarili)
                 {
                     Utils.LogYaz("Aktivasyon Kodu MAİL Mesajı Gönderilemedi. Hata:" + eMailBasarili + " No:AK30");
+                    MessageBox.Show(adiSoyadi + " kullanıcısına EMail aktivasyon kodu gönderilemedi. Bir daha deneyiniz.", "Alt Hesap Aktifleştirme", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
