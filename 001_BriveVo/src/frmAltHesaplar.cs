@@ -604,6 +604,8 @@ namespace BriveVo
                 if (MessageBox.Show("'" + this.SeciliKullanici.KullaniciAdi + "-" + this.SeciliKullanici.AdiSoyadi + "' kullanıcısının alt hesap bilgileri ve klasör paylaşımlarınız iptal edilecektir. İşleme devam etmek istediğinize emin misiniz?", "Alt Hesap Silme", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     Shared.Core.Dialogs.dlgBekleme beklemeDialog = new Shared.Core.Dialogs.dlgBekleme("Alt Hesap Bilgileri Siliniyor. Lütfen Bekleyiniz...");
+                    try
+                    {
                     using (BriveVo.IxveRia.ServiceClient client = ServisUtils.ServisNesnesiGetir(this.ServerIpAdresi))
                     {
                         bool sonuc = client.OzelPaylasimBilgileriSil(this.Ticket, this.BRIRENIXInfo.KullaniciAdi, this.SeciliKullanici.KullaniciAdi);
@@ -618,6 +620,12 @@ namespace BriveVo
                             beklemeDialog.dlgBeklemeKapat();
                             MessageBox.Show("Alt hesap kaydı silinemedi.", "Alt Hesap Silme", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
+                    }
+                    }
+                    catch (System.Exception ex)
+                    {
+                        beklemeDialog.dlgBeklemeKapat();
+                        MessageBox.Show("Alt hesap kaydı silinemedi. Hata : " + Utils.HataIsle(ex), "Alt Hesap Silme", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                     return;
                 }
@@ -650,7 +658,7 @@ namespace BriveVo
                     this.grdKullaniciListesi.Rows[selectedRow.Index].Selected = true;
                     int kullaniciId = System.Convert.ToInt32(selectedRow.Cells[columnName].Value);
                     this.SeciliKullanici = this.AltHesapKullaniciListesi.Where((CustomTypes.clsAltHesapListesi x) => x.KullaniciId == kullaniciId).FirstOrDefault<CustomTypes.clsAltHesapListesi>();
-                    if (this.SeciliKullanici.PaylasilanKlasorler.Where((CustomTypes.clsPaylasilanKlasorExtend x) => x.KlasorSema.ID == secilenKlasorId).Count<CustomTypes.clsPaylasilanKlasorExtend>() <= 0)
+                    if (this.SeciliKullanici.PaylasilanKlasorler.Where((CustomTypes.clsPaylasilanKlasorExtend x) => x.KlasorSema != null && x.KlasorSema.ID == secilenKlasorId).Count<CustomTypes.clsPaylasilanKlasorExtend>() <= 0)
                     {
                         DateTime sonPaylasimTarihi = frmPayKlasor.SecilenKlasor.IslemZamani;
                         beklemeDialog.dlgBeklemeKapat();
