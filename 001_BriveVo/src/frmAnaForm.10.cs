@@ -246,6 +246,7 @@ namespace BriveVo
 
                     if (ticket.KullaniciId <= 0)
                     {
+                        BaglantiSaglanamadiOrtamlariAyarla();
                         this.Invoke(new MethodInvoker(() =>
                         {
                             this.InvokeEx(f => f.WindowState = FormWindowState.Normal);

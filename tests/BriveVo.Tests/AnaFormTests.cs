@@ -108,6 +108,7 @@ namespace BriveVo.Tests
             Cagir("btnBaglan_Click", p.Form, EventArgs.Empty);
             Assert.False(Alan<bool>("BaglandiMi"));
             Assert.Contains("-44-", Alan<Label>("lblDurum").Text);
+            Assert.True(Alan<TextBox>("tbKullaniciAdi").Enabled && Alan<TextBox>("tbSifre").Enabled);
             Cagir("btnBaglantiyiKes_Click", p.Form, EventArgs.Empty);
         }
 
