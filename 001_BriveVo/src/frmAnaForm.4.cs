@@ -37,7 +37,7 @@ namespace BriveVo
         {
             // The loop ends only through a return: either the last fetched list was empty or a
             // job-list record was no longer valid. An exception ends the current pass only, and
-            // the next pass starts straight away.
+            // the next pass starts after a short wait.
             while (true)
             {
                 // Reset at the start of every pass, then overwritten for each connection that
@@ -225,10 +225,11 @@ namespace BriveVo
                 catch (Exception ex)
                 {
                     // The error is logged and shown on lblDurum. The while loop then starts a new
-                    // pass with no delay.
+                    // pass after a one-second wait.
                     Utils.LogYaz("Dosyaları Upload Et. Hata" + Utils.HataIsle(ex) + "No:C18");
                     this.InvokeEx(f => f.lblDurum.Text = DateTime.Now.ToString() +
                     " -18- Dosyalar İşlenirken Hata Oluştu. Lütfen Sistem Yöneticisine Bildiriniz. Hata : " + Utils.HataIsle(ex));
+                    Thread.Sleep(1000);
                 }
             }
         }
@@ -473,7 +474,7 @@ namespace BriveVo
                             {
                                 // When no id came back, every input of the create call is sent as
                                 // a diagnostic through TerminalHatasiniCloudaKaydet. Any exception
-                                // from this is swallowed, and processing is not stopped here.
+                                // from this is swallowed, and the method then returns so the file stays waiting.
                                 try
                                 {
                                     string bilgi = @"Dosya MetaData Kaydı Oluşturulamadı." + Environment.NewLine +
@@ -503,6 +504,7 @@ namespace BriveVo
                                 {
 
                                 }
+                                return;
                             }
                         }
                         else
@@ -569,9 +571,10 @@ namespace BriveVo
                                 }
                                 catch (Exception ex)
                                 {
-                                    // A failed call leaves dosyaHash as string.Empty, which is
-                                    // then compared with the stored hash like any returned value.
+                                    // A failed call is logged and the method returns, leaving the
+                                    // file waiting so the remaining chunks are retried later.
                                     Utils.LogYaz("DosyaParcalariniUploadEt. Hata : " + Utils.HataIsle(ex) + " No:DPUE_5");
+                                    return;
                                 }
                                 memoryStreamParca.Close();
 
