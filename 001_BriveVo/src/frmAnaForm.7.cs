@@ -6,9 +6,9 @@
  * VeriTabaniYedekleriIcinIsListeleriniZamanla and the folder entries to
  * KlasorYedekleriIcinIsListeleriniZamanla. The database path gets a provision number from the
  * server for each Klavuz and start time before it writes a job. The folder path can expand one
- * entry into one job per subfolder through AltKlasorlerinYedeklemeIsListesiniGetir. Both writers
- * first ask DataServices whether the job already exists and create it only when that check returns
- * false.
+ * entry into a job for the folder and one per subfolder through
+ * AltKlasorlerinYedeklemeIsListesiniGetir. Both writers first ask DataServices whether the job
+ * already exists and create it only when that check returns false.
  */
 using System;
 using System.Collections.Generic;
@@ -255,9 +255,9 @@ namespace BriveVo
 
                                 // Folder entries need a non-empty KlasorYolu, a VeriTabaniAdi
                                 // equal to string.Empty (so null names are excluded), a non-zero
-                                // DASID, today's date and a start strictly after buAn, unlike the
-                                // database filter's at-or-after.
-                                List<clsYedeklemeListesi> klasorYedekListesi = anlikYedeklemeListesi.Where(x => x.KlasorYolu != null && x.KlasorYolu != string.Empty && x.VeriTabaniAdi == string.Empty && x.DASID != 0 && x.BaslangicZamani.Year == aktifGun.Year && x.BaslangicZamani.Month == aktifGun.Month && x.BaslangicZamani.Day == aktifGun.Day && x.BaslangicZamani > sonYedeklemeIsListesiZamani).ToList();
+                                // DASID, today's date and a start at or after buAn, like the
+                                // database filter.
+                                List<clsYedeklemeListesi> klasorYedekListesi = anlikYedeklemeListesi.Where(x => x.KlasorYolu != null && x.KlasorYolu != string.Empty && x.VeriTabaniAdi == string.Empty && x.DASID != 0 && x.BaslangicZamani.Year == aktifGun.Year && x.BaslangicZamani.Month == aktifGun.Month && x.BaslangicZamani.Day == aktifGun.Day && x.BaslangicZamani >= sonYedeklemeIsListesiZamani).ToList();
 
 
                                 // Same earliest-group reduction as for databases.
@@ -522,8 +522,8 @@ namespace BriveVo
 
         /// <summary>
         /// Writes a local job for each due folder entry not yet recorded, expanding entries flagged
-        /// for subfolders into one job per subfolder. A lost connection or any exception stops the
-        /// method and leaves the remaining entries for a later pass.
+        /// for subfolders into a job for the folder and one per subfolder. A lost connection or any
+        /// exception stops the method and leaves the remaining entries for a later pass.
         /// </summary>
         private void KlasorYedekleriIcinIsListeleriniZamanla(List<clsYedeklemeListesi> klasorYedekListesi, string rootKlasorYolu, int musteriNo, string connectionString)
         {
@@ -574,10 +574,12 @@ namespace BriveVo
                                 string tempCloudKlasorYolu = yedeklemeIsListesi.CloudKlasorYolu.Replace(klavuz, string.Empty);
                                 yedeklemeIsListesi.CloudKlasorYolu = yedeklemeIsListesi.Klavuz + "\\" + tempCloudKlasorYolu;
                                 List<clsYedekemeIsListesi> klasorleninAltKlasorleri = AltKlasorlerinYedeklemeIsListesiniGetir(yedeklemeIsListesi);
+                                klasorleninAltKlasorleri.Insert(0, yedeklemeIsListesi);
                                 foreach (clsYedekemeIsListesi yedek in klasorleninAltKlasorleri)
                                 {
-                                    // Each subfolder job has its own existence check, so
-                                    // subfolders already recorded are not written again.
+                                    // Each job has its own existence check, so folders already
+                                    // recorded, and the folder itself when the helper returns it
+                                    // again for want of subfolders, are not written again.
                                     bool klasorYedegiOncedenOlusturulduMu = dataServices.KlasorYedeklemeIsListesiGoreviOncedenOlusturulmusMu(yedek, connectionString);
                                     if (!klasorYedegiOncedenOlusturulduMu)
                                     {
