@@ -170,6 +170,7 @@ namespace BriveVo
                         this.InvokeEx(f => f.pbDurum.Maximum = yedeklenecekVeriTabanlari.Count);
                         this.InvokeEx(f => f.pbDurum.Value = 0);
 
+                        bool basariliYedekVarMi = false;
                         foreach (var itemm in yedeklenecekVeriTabanlari)
                         {
                             try
@@ -250,6 +251,7 @@ namespace BriveVo
                                 bool yedekAlinabildimi = _dataServices.DataBaseYedegiAl(itemm.ID, itemm.VeriTabaniAdi, yedekDizininYolu, hedefDosyaYolu, yedekAdi, dbAciklamasi, turu, item.ConnectionString);
                                 if (yedekAlinabildimi)
                                 {
+                                    basariliYedekVarMi = true;
                                     //İş Durum Bilgileri Güncelenir
                                     _dataServices.IsListesiIsDurumuGuncelle(itemm.ID, BriveVo.Shared.Core.Enums.IsDurumu.SunucuyaGonderiliyor, item.ConnectionString);
                                     DosyalariParcalaraAyir(false);
@@ -299,7 +301,8 @@ namespace BriveVo
                             YedeklemeAnalizBilgileriKaydet(false);
 
                             //Her Veri Tabaninin Basarili Yedekleme Tarihini En Sonda Kaydet Ki Hatali Kaldıysa Eski Tarih Kullanilsin
-                            SonYedeklemeyiLocalDByeYaz();
+                            if (basariliYedekVarMi)
+                                SonYedeklemeyiLocalDByeYaz();
                         }
                     }
                 }
