@@ -83,11 +83,11 @@ namespace BriveVo
                         // the file count of each job further down when that folder has files.
                         this.InvokeEx(f => f.pbDurum.Maximum = yedeklenecekKlasorler.Count);
                         this.InvokeEx(f => f.pbDurum.Value = 0);
-                        // Declared outside the job loop, so a value set while handling one job
-                        // carries over into the next job of the same connection.
+                        // Declared outside the job loop and reset at the start of each job.
                         bool surecHataVerdiyse = false;
                         foreach (var item in yedeklenecekKlasorler)
                         {
+                            surecHataVerdiyse = false;
                             // Copied out of the job so the outer catch can name the customer and
                             // job in its report.
                             BRIRENIXAciklama = item.BRIRENIXAciklama;
@@ -170,9 +170,9 @@ namespace BriveVo
                                     cloudKlasorYolu = string.Format("{0}-{1}", WeltaViaRoot + "Terminal", BRIRENIXInfo.KullaniciID) + "\\" + Environment.MachineName + xxx;
                                 }
                                 cloudKlasorYolu = cloudKlasorYolu.Replace(@"\", @"/");
-                                // If the service call fails, the list comes back empty. The local
-                                // records are then cleared and not refilled, so every file in the
-                                // folder is treated as not yet backed up.
+                                // If the service call fails twice, the list comes back empty.
+                                // The local records are then cleared and not refilled, so every
+                                // file in the folder is treated as not yet backed up.
                                 List<clsDosyaMetaData> clsDosyaMetaDataList = KullanicininIlgiliKlasordekiDosyaListesiniGetir(cloudKlasorYolu);
                                 string kaynakKlasorYolu2 = item.KlasorYolu;
                                 // The local record of backed-up files for this folder is deleted
@@ -237,13 +237,9 @@ namespace BriveVo
                                     // upper-cased first, so case does not matter.
                                     if (fileinfo.Extension.ToUpper() != ".MDF" && fileinfo.Extension.ToUpper() != ".LDF" && fileinfo.Extension.ToUpper() != ".NBJ")
                                     {
-                                        // The flag is set for every file that passes the extension
-                                        // filter, before the unchanged-file check. A job with at
-                                        // least one such file therefore ends in Basladi, and only
-                                        // a job without any (and with the flag still false from
-                                        // earlier jobs) ends in
+                                        // The flag is set only when a file fails, so a job whose
+                                        // files all succeed ends in
                                         // DosyalarYedeklendiHashlarOlusturulacak.
-                                        surecHataVerdiyse = true;
                                         long dosyaBoyutu = 0, dosyaBoyutu2 = 0;
                                         // The source is hashed first and its size is returned
                                         // through the ref parameter; both values are used for the
@@ -276,6 +272,7 @@ namespace BriveVo
                                         string dosyaHash2 = Utils.DosyaHashBilgisiGetir(hedef, ref dosyaBoyutu2);
                                         if (dosyaHash != dosyaHash2 || dosyaBoyutu != dosyaBoyutu2)
                                         {
+                                            surecHataVerdiyse = true;
                                             string mailMesaj = "Klasörler yedeklenirken dosyaların boyutları değişikliğe uğradığı için dosya yedeklenemiyor. Sistemde Virüs olabilir. İşlem Gören Dosya:" + f;
                                             this.InvokeEx(h => h.lblDurum.Text = DateTime.Now.ToString() + " -39- " + mailMesaj);
                                             HataLoguOlustur(item.BRIRENIXAciklama, item.MusteriNo, item.Klavuz, DateTime.Now, mailMesaj, MailMesajTurleri.DosyalarYedeklenirkenDosyalarinBoyutlariDegistiGercekDosyalarVirusozerindenDezenfekteMuhtemel);
@@ -321,6 +318,7 @@ namespace BriveVo
                                     // raised. The loop then continues with the next file.
                                     logMessage = ("Yedekleme İş Listelerindeki Klasörlerin Yedeklerini Al. Hata" + Utils.HataIsle(ex) + "No:CB29");
                                     Utils.LogYaz(logMessage);
+                                    surecHataVerdiyse = true;
                                     try
                                     {
                                         if (File.Exists(hedef))
@@ -371,8 +369,8 @@ namespace BriveVo
         /// </summary>
         private List<clsDosyaMetaData> KullanicininIlgiliKlasordekiDosyaListesiniGetir(string WeltaViaKlasorYolu)
         {
-            // An empty list is returned when the service call throws, so the caller cannot tell a
-            // failed call from an empty cloud folder.
+            // A failed call is tried once more after five seconds. An empty list is returned when
+            // both throw, so the caller cannot tell a failed call from an empty cloud folder.
             List<clsDosyaMetaData> result = new List<clsDosyaMetaData>();
             bool hata2VeriveBilirSoru = false;
             // The client is created for ServerIpAdresi and disposed by the using block. The call
@@ -391,6 +389,7 @@ namespace BriveVo
                 {
                     Utils.LogYaz("KullanicininIlgiliKlasordekiDosyaListesiniGetir. Hata : " +
                         Utils.HataIsle(ex) + " No:CXXV_2");
+                    hata2VeriveBilirSoru = true;
                 }
             }
             if (hata2VeriveBilirSoru)

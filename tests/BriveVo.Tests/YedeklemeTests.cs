@@ -298,6 +298,7 @@ namespace BriveVo.Tests
             IsEkle(klasor, "evrak");
             Cagir("YedeklemeIsListelerindekiKlasorlerinYedekleriniAl");
             Assert.Equal(2, Say("SELECT count(*) FROM YEDEKLEME_DOSYA_METADATA WHERE IsDurumu = @p0", (int)IsDurumu.CloudaYedeklendi));
+            Assert.Equal((int)IsDurumu.DosyalarYedeklendiHashlarOlusturulacak, Say("SELECT IsDurumu FROM YEDEKLEME_IS_LISTESI"));
             Assert.Equal(13, Kullanilan());
             // The local log is dropped: the next pass rebuilds it from the backend's list.
             Deger("DELETE FROM YEDEKLEME_YEDEKLENENLER");
