@@ -45,6 +45,7 @@ namespace BriveVo
                     {
                         var err = exx;
                         Utils.LogYaz("BRIRENIXKullaniciBilgileriniGetirServisi. Hata : " + Utils.HataIsle(err) + " Hata:  No:DKBGS-51");
+                        return;
                     }
 
                     if (kullaniciBilgileri.EMail == null || !(kullaniciBilgileri.EMail.Trim().Length > 0))
@@ -93,7 +94,8 @@ namespace BriveVo
         public void UpdateAppSettings(string key, string value)
         {
             System.Configuration.Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
-            config.AppSettings.Settings["UserId"].Value = "myUserId";
+            config.AppSettings.Settings.Remove(key);
+            config.AppSettings.Settings.Add(key, value);
             config.Save(System.Configuration.ConfigurationSaveMode.Modified);
 
         }
@@ -550,7 +552,7 @@ namespace BriveVo
                     str = reader.ReadLine();
                     while (str != null)
                     {
-                        str = str.Trim().ToUpper();
+                        str = str.Trim().ToUpperInvariant();
                         string searchFLS = "FLS=";
                         if (str.IndexOf(searchFLS, 0) > -1)
                         {

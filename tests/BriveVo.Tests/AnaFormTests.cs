@@ -113,6 +113,19 @@ namespace BriveVo.Tests
         }
 
         [Fact]
+        public void KullaniciBilgileriAlinamazsa_UygulamaAcikKalir()
+        {
+            string sunucu = p.Form.ServerIpAdresi;
+            using (var y = new Yanitlayici())
+            {
+                p.Form.ServerIpAdresi = "127.0.0.1:1";
+                Cagir("BRIRENIXKullaniciBilgileriniGetir", "127.0.0.1:1", 1);
+                p.Form.ServerIpAdresi = sunucu;
+                Assert.Empty(y.Mesajlar);
+            }
+        }
+
+        [Fact]
         public void BaglantiyiKes_EkraniBaglanmamisHaleGetirir()
         {
             Cagir("BaglantiSaglanmayaCalisiliyorOrtamlariAyarla");
