@@ -168,9 +168,12 @@ namespace BriveVo
                             if (GunID == 32)
                                 GunID = AyinSonGunu;
                             // For example, day 29 of month 2 in a year not divisible by 4 is
-                            // retried in the following years.
+                            // retried in the following years. A day that the month lacks even
+                            // in a leap year (such as year 4), like 31 of month 4, lists nothing.
                             if (GunID > AyinSonGunu)
                             {
+                                if (GunID > AyinSonGununuGetir(4, AyID))
+                                    break;
                                 Yil++;
                                 k--;
                                 continue;

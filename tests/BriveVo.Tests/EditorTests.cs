@@ -132,6 +132,13 @@ namespace BriveVo.Tests
                 List<DateTime> tarihler = zamanlar.Where(x => x.PlanAdi == ad).Select(x => x.Tarih).ToList();
                 Assert.True(tarihler.Count > 4);
                 Assert.Equal(tarihler.OrderBy(x => x), tarihler);
+                // A yearly day that its month never has lists nothing, and the list still opens.
+                var liste = new frmPlanZamanListesi();
+                liste.YedekPlanlari.Add(new clsYedeklemePlani { PlanAdi = "Nisan 31", YedekPlaniPeriyotu = new[] { new clsYedeklemePlaniPeriyodu { PlanZamani = EnumsPlanZamanlari.Yillik, PlanAyi = EnumsPlanAylari.Nisan, PlanAyGunu = EnumsPlanAyGunleri.Gun31, Saat = new clsZaman() } } });
+                var yukle = new Thread(() => Tikla(liste, "frmPlanZamanListesi_Load")) { IsBackground = true };
+                yukle.Start();
+                Assert.True(yukle.Join(10000));
+                Assert.Empty((List<PlanZamanListesi>)Alan<DataGridView>(liste, "dgwPlanZamanlari").DataSource);
 
                 DataGridView planlar = Alan<DataGridView>(frm, "dgwPlanlar");
                 int satir = frm.YedekPlanlari.FindIndex(x => x.ID == id);
