@@ -120,7 +120,7 @@ namespace BriveVo.Stubs.Backend
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class BackendService : IBackendService
     {
-        // The two keys the program encrypts credentials with (frmAnaForm.3.cs, frmAltHesaplar.cs).
+        // The two keys the program encrypts credentials with (frmAnaForm.AyarlarVeDonguler.cs, frmAltHesaplar.cs).
         static readonly string[] Anahtarlar = { "ENCRYPTION_KEY_PLACEHOLDER", "<ENCRYPTION_KEY>" };
         const string AltHesapAnahtari = "<ENCRYPTION_KEY>";
         const string AdAnahtari = "<ENCODE_KEY>";

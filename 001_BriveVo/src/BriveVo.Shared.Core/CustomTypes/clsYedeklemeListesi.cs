@@ -1,6 +1,6 @@
 /*
  * One schedule entry, read from the BRIRENIX plan tables by DataServices or built from the backend's
- * plans and folder settings by frmAnaForm.6; the schedulers turn each entry into job rows.
+ * plans and folder settings by frmAnaForm.YedekPlanlari; the schedulers turn each entry into job rows.
  */
 using System;
 using BriveVo.Shared.Core.Enums;
