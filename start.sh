@@ -12,7 +12,7 @@ sed -e 's#https://gateway.3gmesaj.com/SendSmsMany.aspx#http://127.0.0.1:18090/Se
 	-e 's#key="SmsServisAdresi" value=""#key="SmsServisAdresi" value="http://127.0.0.1:18090/MessageServices.asmx"#' \
 	-e 's#key="SmtpAdresi" value=""#key="SmtpAdresi" value="127.0.0.1"#' -e 's#key="SmtpPort" value="25"#key="SmtpPort" value="10025"#' \
 	-e 's#key="GondericiEMailAdresi" value=""#key="GondericiEMailAdresi" value="yedekleme@brivevo.local"#' \
-	001_BriveVo/App.config > "$BRIVEVO_DATA/bin/BriveVo/BriveVo.exe.config"
+	BriveVo/App.config > "$BRIVEVO_DATA/bin/BriveVo/BriveVo.exe.config"
 dotnet build -nologo -v q stubs/Installer/Installer.csproj -o "$BRIVEVO_DATA/bin/Installer" || exit 1
 mono "$BRIVEVO_DATA/bin/Installer/Installer.exe" "$BRIVEVO_DATA/kok" 1 127.0.0.1,14330 || exit 1
 if [ -n "${DISPLAY:-}" ]; then mono "$BRIVEVO_DATA/bin/BriveVo/BriveVo.exe"; else xvfb-run -a mono "$BRIVEVO_DATA/bin/BriveVo/BriveVo.exe"; fi

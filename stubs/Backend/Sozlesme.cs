@@ -1,6 +1,6 @@
 /*
  * The part of the backend's service contract this stand-in serves: the operations the program calls,
- * copied from 001_BriveVo/src/IxveRia/IService.cs with the same names, parameters and actions, so that
+ * copied from BriveVo/src/IxveRia/IService.cs with the same names, parameters and actions, so that
  * the program's ServiceClient talks to it unchanged.
  */
 using BriveVo.IxveRia;

@@ -9,7 +9,7 @@
  *     "<no>~<address>" and CepTelefonu "<no>~<phone>", encoded the way the licence gate reads them.
  *     The table is made with BriveVo's own columns when it is not there yet. No activation row is
  *     ever written: the activation stays with the program's licence gate;
- *   - the schedule tables BRIRENIX and YEDEKLEME_ANLIK_BRIRENIX, from 002_IxnoNix/BrirenixTablolari.sql
+ *   - the schedule tables BRIRENIX and YEDEKLEME_ANLIK_BRIRENIX, from IxnoNix/BrirenixTablolari.sql
  *     (one GO batch at a time), when they are not there yet. It adds no rows to them.
  * Start: mono Installer.exe <root folder> [customer no=1] [server=127.0.0.1,14330] [e-mail] [phone]
  */

@@ -1,8 +1,8 @@
 /*
  * IxnoNix.DataServices against the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:14330, which
  * .ci/run starts before the tests. Each test works in a database of its own (a new Initial Catalog),
- * whose backup tables it makes with the columns of the CREATE scripts in frmAnaForm.YedekVeritabani.cs, and the schedule
- * tables with the script the program ships (002_IxnoNix/BrirenixTablolari.sql).
+ * whose backup tables it makes with the columns of the CREATE scripts in frmAnaForm.YedekVeritabani.cs,
+ * and the schedule tables with the script the program ships (IxnoNix/BrirenixTablolari.sql).
  */
 using System;
 using System.Data.SqlClient;
