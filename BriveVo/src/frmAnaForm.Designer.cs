@@ -292,7 +292,7 @@ namespace BriveVo
 					case BriveVo.Shared.Core.Enums.MailMesajTurleri.SorunluTumDosyaListesiInMaili:
 						subject = "Yedek Alma İşleminde Oluşan Hataların Listesi";
 						break;
-					case BriveVo.Shared.Core.Enums.MailMesajTurleri.HesapDondurulduIssue_LC2712:
+					case BriveVo.Shared.Core.Enums.MailMesajTurleri.HesapDonduruldu:
 						subject = "Hesabınız Donduruldu. Yedek Alınmıyor.";
 						break;
 				}

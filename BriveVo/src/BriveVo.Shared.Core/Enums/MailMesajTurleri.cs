@@ -2,7 +2,7 @@
  * The kind of a mail log row (YEDEKLEME_MAIL_MESAJLARI.MesajTuru, stored as int); frmAnaForm.MailGonder
  * picks the mail subject by it. The quota loop sends its threshold mails as Kota_Mesaji, its full-quota
  * mail as the enum default and the suspended-account mail as Hesap_Durduruldu, while MailGonder names
- * them KotanizDolmayaBasladi, KotaniziniGeciyorsunuz and HesapDondurulduIssue_LC2712; each pair shares a
+ * them KotanizDolmayaBasladi, KotaniziniGeciyorsunuz and HesapDonduruldu; each pair shares a
  * value, and KotaniziniGeciyorsunuz is the default.
  */
 namespace BriveVo.Shared.Core.Enums
@@ -12,7 +12,7 @@ namespace BriveVo.Shared.Core.Enums
         KotaniziniGeciyorsunuz = 0,
         KotanizDolmayaBasladi = 1,
         Kota_Mesaji = 1,
-        HesapDondurulduIssue_LC2712 = 2,
+        HesapDonduruldu = 2,
         Hesap_Durduruldu = 2,
         CalismaLogu = 3,
         BaglantiKoptu,
