@@ -43,8 +43,7 @@ namespace BriveVo
                     }
                     catch (Exception exx)
                     {
-                        var err = exx;
-                        Utils.LogYaz("BRIRENIXKullaniciBilgileriniGetirServisi. Hata : " + Utils.HataIsle(err) + " Hata:  No:DKBGS-51");
+                        Utils.LogYaz("BRIRENIXKullaniciBilgileriniGetirServisi. Hata : " + Utils.HataIsle(exx) + " Hata:  No:DKBGS-51");
                         return;
                     }
 
@@ -85,8 +84,7 @@ namespace BriveVo
                 }
                 catch (Exception exx)
 				{
-                    var err = exx;
-					Utils.LogYaz("Brirenix Kullanıcı Bilgilerini Getir. Hata" + Utils.HataIsle(err) + "No:C36");
+					Utils.LogYaz("Brirenix Kullanıcı Bilgilerini Getir. Hata" + Utils.HataIsle(exx) + "No:C36");
 				}
             }
         }
@@ -183,8 +181,7 @@ namespace BriveVo
                 }
 				catch (Exception exx)
 				{
-                    var err = exx;
-					Utils.LogYaz("Çıkış" + Utils.HataIsle(err) + "No:C38");
+					Utils.LogYaz("Çıkış" + Utils.HataIsle(exx) + "No:C38");
                     System.Threading.Thread.Sleep(1000);
 					Environment.Exit(1);
 				}
@@ -305,8 +302,7 @@ namespace BriveVo
             }
             catch (Exception exx)
 			{
-                var err = exx;
-				Utils.LogYaz("Mail Gönder. Hata" + Utils.HataIsle(err) + "No:C39");
+				Utils.LogYaz("Mail Gönder. Hata" + Utils.HataIsle(exx) + "No:C39");
 			}
 		}
 
@@ -508,7 +504,6 @@ namespace BriveVo
                 }
                 catch (Exception exx)
                 {
-                    var err = exx;
                 }
             }
         }
@@ -534,7 +529,6 @@ namespace BriveVo
             }
             catch (Exception exx)
             {
-                var err = exx;
             }
         }
 
