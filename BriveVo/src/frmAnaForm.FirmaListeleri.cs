@@ -80,11 +80,10 @@ namespace BriveVo
                         // otherwise the original subfolder is scanned.
                         if (File.Exists(SirketBilgileriDosyaYolu))
                         {
-                            string _Test = DBKlasorleriBaskaBirLokasyonaTasinmisMi(SirketBilgileriDosyaYolu);
-                            if (_Test != string.Empty)
+                            string tasinanKlasorYolu = DBKlasorleriBaskaBirLokasyonaTasinmisMi(SirketBilgileriDosyaYolu);
+                            if (tasinanKlasorYolu != string.Empty)
                             {
-                                string c = _Test;
-                                nFirma.Yol = c;
+                                nFirma.Yol = tasinanKlasorYolu;
                                 nFirma.DBKlasorleriBaskaBirLokasyonaTasinmisMi = true;
                             }
                         }
