@@ -62,22 +62,22 @@ namespace BriveVo
                         Thread.Sleep(60000);
                         return;
                     }
-                    List<clsYedekemeIsListesi> yedeklemeIsListesiTempActiveYs2009 = new List<clsYedekemeIsListesi>();
+                    List<clsYedekemeIsListesi> bekleyenIsListesi = new List<clsYedekemeIsListesi>();
                     using (DataServices objDataServices = new DataServices())
                     {
                         // Chunking and upload are called before new jobs are fetched, so they run
                         // on every pass even when no job is waiting.
                         DosyalariParcalaraAyir(false);
                         DosyalariUploadEt(false);
-                        yedeklemeIsListesiTempActiveYs2009 = objDataServices.IsListesiGetir(IsDurumu.Bekliyor, cnn.ConnectionString);
-                        if (yedeklemeIsListesiTempActiveYs2009 != null && yedeklemeIsListesiTempActiveYs2009.Count > 0)
+                        bekleyenIsListesi = objDataServices.IsListesiGetir(IsDurumu.Bekliyor, cnn.ConnectionString);
+                        if (bekleyenIsListesi != null && bekleyenIsListesi.Count > 0)
                         {
                             this.InvokeEx(f => f.lblDurum.Text = DateTime.Now.ToString() + " -36- " + "Klasörlerin Yedekleme İşlemi Başlatılıyor.");
                         }
                         // A folder job needs a non-empty KlasorYolu and a VeriTabaniAdi equal to
                         // string.Empty; a null VeriTabaniAdi does not equal string.Empty, so such
                         // jobs are left out here.
-                        List<clsYedekemeIsListesi> yedeklenecekKlasorler = yedeklemeIsListesiTempActiveYs2009.Where(x =>
+                        List<clsYedekemeIsListesi> yedeklenecekKlasorler = bekleyenIsListesi.Where(x =>
                             x.KlasorYolu != null && x.KlasorYolu != string.Empty && x.VeriTabaniAdi == string.Empty).ToList();
                         // The progress bar first spans the number of folder jobs; it is reset to
                         // the file count of each job further down when that folder has files.
@@ -156,18 +156,18 @@ namespace BriveVo
                                 // Example: root R, user 7, customer 15, path Docs, machine PC1
                                 // gives "R-7/15/Docs" or "RTerminal-7/PC1/Docs" once backslashes
                                 // become slashes.
-                                string xxx = @"\" + item.MusteriNo + @"\" + item.CloudKlasorYolu;
+                                string musteriKlasorYolu = @"\" + item.MusteriNo + @"\" + item.CloudKlasorYolu;
                                 string cloudKlasorYolu = string.Empty;
                                 string WeltaViaRoot = Const.WeltaViaRoot;
                                 if (item.DASID != 0)
                                 {
-                                    cloudKlasorYolu = string.Format("{0}-{1}", WeltaViaRoot, BRIRENIXInfo.KullaniciID) + xxx;
+                                    cloudKlasorYolu = string.Format("{0}-{1}", WeltaViaRoot, BRIRENIXInfo.KullaniciID) + musteriKlasorYolu;
 
                                 }
                                 else
                                 {
-                                    xxx = xxx.Replace("\\" + item.MusteriNo.ToString(), string.Empty);
-                                    cloudKlasorYolu = string.Format("{0}-{1}", WeltaViaRoot + "Terminal", BRIRENIXInfo.KullaniciID) + "\\" + Environment.MachineName + xxx;
+                                    musteriKlasorYolu = musteriKlasorYolu.Replace("\\" + item.MusteriNo.ToString(), string.Empty);
+                                    cloudKlasorYolu = string.Format("{0}-{1}", WeltaViaRoot + "Terminal", BRIRENIXInfo.KullaniciID) + "\\" + Environment.MachineName + musteriKlasorYolu;
                                 }
                                 cloudKlasorYolu = cloudKlasorYolu.Replace(@"\", @"/");
                                 // If the service call fails twice, the list comes back empty.
