@@ -20,8 +20,6 @@ namespace BriveVo
                 using (IxnoNix.DataServices _dataServices = new IxnoNix.DataServices())
                 {
                     var klasorYolu = item.KlasorYolu;
-
-                    klasorYolu = item.KlasorYolu;
                     var yeniIs = new BriveVo.Shared.Core.CustomTypes.clsYedekemeIsListesi();
                     yeniIs.DASID = item.DASID;
                     yeniIs.BRIRENIXAciklama = item.BRIRENIXAciklama;

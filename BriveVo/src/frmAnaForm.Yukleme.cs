@@ -495,7 +495,7 @@ namespace BriveVo
                                         @"TekParcami:" + tekParcaMi.ToString() + Environment.NewLine +
                                         @"Ticket KullaniciID:" + Ticket.KullaniciId.ToString() + Environment.NewLine +
                                         @"Ticket Kullanici Adi:" + Ticket.KullaniciAdi.ToString() + Environment.NewLine +
-                                        @"Ticket ID:" + Ticket.Ticket.ToString().ToString();
+                                        @"Ticket ID:" + Ticket.Ticket.ToString();
 
                                     TerminalHatasiniCloudaKaydet(BRIRENIXInfo.KullaniciAdi, TerminalBilgileri.Versiyon,
                                         "DosyaMetaDataKaydiOlustur", bilgi);
