@@ -551,7 +551,7 @@ namespace BriveVo
                     }
                     this.tbSifre.ReadOnly = true;
                     this.tbSifreTekrar.ReadOnly = true;
-                    int iletisimAraclari = 256;
+                    int kotaMiktari = 256;
                     int iDonen = 0;
                     clsDASinfo info = new clsDASinfo();
                     info.IpAdresi = this.ServerIpAdresi;
@@ -562,7 +562,7 @@ namespace BriveVo
                     BriveVo.IxveRia.clsTicket ticketRoot = client2.KullaniciAdiSifreDogruMu(rootKullaniciAdi, altHesapKullaniciSunucuBilgileri.KritoluSifre, ddKlasorParametreleri);
                     string sifre = clsStringChipper.Encrypt(this.tbSifre.Text, "<ENCRYPTION_KEY>");
                     string altHesap = "1";
-                    iDonen = client2.KullaniciTanimla(ticketRoot, altHesapKullaniciSunucuBilgileri.KurumNumarasi, this.tbAdiSoyadi.Text.Trim(), this.tbUnvani.Text.Trim(), this.tbKullaniciAdi.Text.Trim(), sifre.Trim(), this.tbEMailAdresi.Text.Trim(), iletisimAraclari, this.WeltaViaKlasorSemaParametreleri.IpAdresi, this.WeltaViaKlasorSemaParametreleri.MacAdresi, this.WeltaViaKlasorSemaParametreleri.BilgisayarAdi, ref hataMesaji, Utils.CepTelefonuBicimle(this.tbTelefon.Text.Trim()), altHesap, BriveVo.IxveRia.clsEnumsDiller.TR);
+                    iDonen = client2.KullaniciTanimla(ticketRoot, altHesapKullaniciSunucuBilgileri.KurumNumarasi, this.tbAdiSoyadi.Text.Trim(), this.tbUnvani.Text.Trim(), this.tbKullaniciAdi.Text.Trim(), sifre.Trim(), this.tbEMailAdresi.Text.Trim(), kotaMiktari, this.WeltaViaKlasorSemaParametreleri.IpAdresi, this.WeltaViaKlasorSemaParametreleri.MacAdresi, this.WeltaViaKlasorSemaParametreleri.BilgisayarAdi, ref hataMesaji, Utils.CepTelefonuBicimle(this.tbTelefon.Text.Trim()), altHesap, BriveVo.IxveRia.clsEnumsDiller.TR);
                     beklemeDialog.dlgBeklemeKapat();
                     if (iDonen <= 0)
                     {
@@ -751,8 +751,8 @@ namespace BriveVo
                     }
                     using (BriveVo.IxveRia.ServiceClient client = BriveVo.Helper.ServisUtils.ServisNesnesiGetir(sunucuAdresi))
                     {
-                        string kayitliHash = BriveVo.Shared.Core.SifrelemeIslemleri.Encode(kayitliKullaniciAdi, "<ENCODE_KEY>", "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz+", 0, 5);
-                        BriveVo.IxveRia.clsKullaniciTanimliMiEMailTelefonGecerliMi control = client.SunucudaKullaniciKayitliMi(kayitliHash);
+                        string kodlanmisKullaniciAdi = BriveVo.Shared.Core.SifrelemeIslemleri.Encode(kayitliKullaniciAdi, "<ENCODE_KEY>", "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz+", 0, 5);
+                        BriveVo.IxveRia.clsKullaniciTanimliMiEMailTelefonGecerliMi control = client.SunucudaKullaniciKayitliMi(kodlanmisKullaniciAdi);
 
                         if (!control.KullaniciTanimliMi)
                         {

@@ -461,11 +461,11 @@ namespace BriveVo
                         // becomes 5120.
                         int MaxKota = Convert.ToInt32(Kota.ToplamKota / 1048576d);
                         this.InvokeEx(f => f.pbKota.Maximum = MaxKota);
-                        int KalanKota = Convert.ToInt32(Kota.KullanilanKota / 1048576d);
+                        int kullanilanKota = Convert.ToInt32(Kota.KullanilanKota / 1048576d);
                         // Used space is capped at the bar maximum, because setting Value above
                         // Maximum would throw.
-                        if (KalanKota > MaxKota) KalanKota = MaxKota;
-                        this.InvokeEx(f => f.pbKota.Value = KalanKota);
+                        if (kullanilanKota > MaxKota) kullanilanKota = MaxKota;
+                        this.InvokeEx(f => f.pbKota.Value = kullanilanKota);
                         this.InvokeEx(f => f.lblKotaAciklama.Text = string.Format("Toplam Kota={0}, Kullanılan={1}, Kalan={2}, Doluluk Oranı=%{3}", Kota.ToplamKotaAciklama, Kota.KullanilanKotaAciklama, Kota.BosKotaAciklama, Kota.Yuzde.ToString()));
                         // A percentage from 0 up to but not including 100 means there is still
                         // room; anything else, including a negative value, is handled as a full

@@ -369,15 +369,15 @@ namespace BriveVo
                 List<clsKlasorSema> altKlasorSemaList = new List<clsKlasorSema>();
                 var altKlasorList = AltKlasorGetir(rootKlasorID, klasorSemasiListesi, altKlasorSemaList);
                 var chosenFolderFullPath = string.Empty;
-                var deletableFolderIdfs = 0L;
+                var sonKlasorId = 0L;
                 altKlasorList.ForEach(y =>
                 {
                     chosenFolderFullPath = chosenFolderFullPath + @"\" + y.KlasorAdi;
-                    deletableFolderIdfs = y.ID;
+                    sonKlasorId = y.ID;
                 });
 
-                _serverKlasorList.Add(new clsKlasorExtend() { KlasorId = deletableFolderIdfs, Path = string.Concat(root, chosenFolderFullPath) });
-                klasorSemasiListesi.Remove(altKlasorList.Where(x => x.ID == deletableFolderIdfs).FirstOrDefault());
+                _serverKlasorList.Add(new clsKlasorExtend() { KlasorId = sonKlasorId, Path = string.Concat(root, chosenFolderFullPath) });
+                klasorSemasiListesi.Remove(altKlasorList.Where(x => x.ID == sonKlasorId).FirstOrDefault());
             }
 
             return _serverKlasorList;

@@ -214,24 +214,24 @@ namespace BriveVo
                                     // logged in full.
                                     if (anlikYedeklemeListesi.Count > 0 && veriTabaniYedekListesi.Count <= 0)
                                     {
-                                        clsYedeklemeListesi ilk = anlikYedeklemeListesi.OrderByDescending(x => x.BaslangicZamani).FirstOrDefault();
+                                        clsYedeklemeListesi enSonKayit = anlikYedeklemeListesi.OrderByDescending(x => x.BaslangicZamani).FirstOrDefault();
                                         Utils.LogYaz(" Yedekleme iş listesi mevcut. Veri tabanı yedek alınmıyor. Zaman geçmiş.  yedeklemeListesi sayısı :" + anlikYedeklemeListesi.Count());
 
-                                        if (ilk != null)
+                                        if (enSonKayit != null)
                                         {
-                                            string kayitBilgi = "Dikkat Alınamayan Yedek Kaydı bu. vtADi:" + ilk.VeriTabaniAdi +
-                                                                                          " Başlangıç Zamani :" + ilk.BaslangicZamani.ToString() +
-                                                                                          " BRIRENIX id: " + ilk.DASID +
-                                                                                          " AktifMi:" + ilk.AktifMi.ToString() +
-                                                                                          " Backup Türü:" + ilk.BackupTuru +
-                                                                                          "VtFizikselYol:" + ilk.VeriTabaniFizikselYolu +
-                                                                                          "ZamanDilimi:" + ilk.ZamanDilimi +
-                                                                                          "Klavuz:" + ilk.Klavuz +
-                                                                                          "PrvzNo:" + ilk.ProvizyonNumarasi +
-                                                                                          "VtAdi:" + ilk.VeriTabaniAdi +
-                                                                                          "Cloud Yolu:" + ilk.CloudKlasorYolu +
-                                                                                          "Aciklama" + ilk.BRIRENIXAciklama +
-                                                                                          "KlasörYolu" + ilk.KlasorYolu;
+                                            string kayitBilgi = "Dikkat Alınamayan Yedek Kaydı bu. vtADi:" + enSonKayit.VeriTabaniAdi +
+                                                                                          " Başlangıç Zamani :" + enSonKayit.BaslangicZamani.ToString() +
+                                                                                          " BRIRENIX id: " + enSonKayit.DASID +
+                                                                                          " AktifMi:" + enSonKayit.AktifMi.ToString() +
+                                                                                          " Backup Türü:" + enSonKayit.BackupTuru +
+                                                                                          "VtFizikselYol:" + enSonKayit.VeriTabaniFizikselYolu +
+                                                                                          "ZamanDilimi:" + enSonKayit.ZamanDilimi +
+                                                                                          "Klavuz:" + enSonKayit.Klavuz +
+                                                                                          "PrvzNo:" + enSonKayit.ProvizyonNumarasi +
+                                                                                          "VtAdi:" + enSonKayit.VeriTabaniAdi +
+                                                                                          "Cloud Yolu:" + enSonKayit.CloudKlasorYolu +
+                                                                                          "Aciklama" + enSonKayit.BRIRENIXAciklama +
+                                                                                          "KlasörYolu" + enSonKayit.KlasorYolu;
 
                                             Utils.LogYaz(kayitBilgi);
                                         }

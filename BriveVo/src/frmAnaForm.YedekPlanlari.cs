@@ -268,7 +268,7 @@ namespace BriveVo
         /// </summary>
         private bool EnSonYedekPlaniDegistiMi(List<clsYedeklemePlani> yedekPlanlariOzetBilgisiOncedenOkunan)
         {
-            bool planlarAyni = false;
+            bool planDegisti = false;
             List<clsYedeklemePlani> yedekPlanlariCloudAnlık;
             // The client is created outside the try, so a failure to create it propagates to the
             // caller instead of returning false.
@@ -282,8 +282,8 @@ namespace BriveVo
                     // records against 4 fresh ones returns true without comparing entries.
                     if (yedekPlanlariOzetBilgisiOncedenOkunan.Count != yedekPlanlariCloudAnlık.Count)
                     {
-                        planlarAyni = true;
-                        return planlarAyni;
+                        planDegisti = true;
+                        return planDegisti;
                     }
                     // A fresh record with no earlier record sharing its ID, PlanAdi and Tarih
                     // counts as added or edited. For example, a plan renamed under the same ID and
@@ -294,8 +294,8 @@ namespace BriveVo
                                                                                             ClsZamanToDateTime(x.Tarih) == ClsZamanToDateTime(tekCloudKaydi.Tarih)).Count() > 0;
                         if (!eklenenKayit)
                         {
-                            planlarAyni = true;
-                            return planlarAyni;
+                            planDegisti = true;
+                            return planDegisti;
                         }
                     }
                     foreach (var tekPlan in yedekPlanlariCloudAnlık)
@@ -303,8 +303,8 @@ namespace BriveVo
                         var eklenenKayit = yedekPlanlariOzetBilgisiOncedenOkunan.Where(x => (x.ID == tekPlan.ID) && ClsZamanToDateTime(x.Tarih) == ClsZamanToDateTime(tekPlan.Tarih)).Count() > 0;
                         if (!eklenenKayit)
                         {
-                            planlarAyni = true;
-                            return planlarAyni;
+                            planDegisti = true;
+                            return planDegisti;
                         }
                     }
                     // Checks in the reverse direction: an earlier record with no fresh match on ID
@@ -316,8 +316,8 @@ namespace BriveVo
                         var silinenKayit = yedekPlanlariCloudAnlık.Where(x => (x.ID == tekPlan.ID) && ClsZamanToDateTime(x.Tarih) == ClsZamanToDateTime(tekPlan.Tarih)).Count() == 0;
                         if (silinenKayit)
                         {
-                            planlarAyni = true;
-                            return planlarAyni;
+                            planDegisti = true;
+                            return planDegisti;
                         }
                     }
                 }
@@ -325,10 +325,10 @@ namespace BriveVo
                 {
                     // Any error during the fetch or the comparison is reported as no change
                     // (false).
-                    planlarAyni = false;
+                    planDegisti = false;
                 }
             }
-            return planlarAyni;
+            return planDegisti;
         }
     }
 }
