@@ -64,7 +64,7 @@ namespace BriveVo
                                     // Registry values are stored encoded; Decode turns them back
                                     // into plain text using the shared key and the given alphabet.
                                     // The same call is used for the root folder path.
-                                    string vcc = KriptoIslemleri.Decode(cnn.ToString(), Const.Veri_Kripto_Key, "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz+");
+                                    string cozulmusConnectionString = KriptoIslemleri.Decode(cnn.ToString(), Const.Veri_Kripto_Key, "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz+");
 
                                     Utils.LogYaz("Klavuz Bağlantı Bilgilerini Getir.No:KBBG_1");
                                     SqlConnection cnnTest = new SqlConnection();
@@ -75,8 +75,8 @@ namespace BriveVo
                                         // 600) and then opens a real connection. An exception from
                                         // either step goes to the catch below, which ends the
                                         // process.
-                                        SQLAyaktaMi(vcc, 600);
-                                        cnnTest.ConnectionString = vcc;
+                                        SQLAyaktaMi(cozulmusConnectionString, 600);
+                                        cnnTest.ConnectionString = cozulmusConnectionString;
                                         cnnTest.Open();
                                         BaglantiSaglandiMi = true;
                                     }
@@ -97,7 +97,7 @@ namespace BriveVo
                                     // after the test connection succeeded, and the entry is added
                                     // to the list only when the root folder value is present too.
                                     bilgi.MusteriNo = Convert.ToInt32(musteri);
-                                    bilgi.ConnectionString = vcc;
+                                    bilgi.ConnectionString = cozulmusConnectionString;
                                     var root = registryWeltaVia.GetValue("RootKlasorYolu");
                                     if (root != null && root != string.Empty)
                                     {
@@ -179,10 +179,10 @@ namespace BriveVo
                 {
                     if (registryBrirenixAyarları != null)
                     {
-                        var vcc = registryBrirenixAyarları.GetValue("ConnectionString");
-                        if (vcc != null && vcc != string.Empty)
+                        var kodluConnectionString = registryBrirenixAyarları.GetValue("ConnectionString");
+                        if (kodluConnectionString != null && kodluConnectionString != string.Empty)
                         {
-                            ConnectionString = KriptoIslemleri.Decode(vcc.ToString(), Const.Veri_Kripto_Key, "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz+");
+                            ConnectionString = KriptoIslemleri.Decode(kodluConnectionString.ToString(), Const.Veri_Kripto_Key, "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz+");
                             SqlConnection cnnTest = new SqlConnection();
                             try
                             {
@@ -334,7 +334,7 @@ namespace BriveVo
             {
                 // The service client is built for the address currently in ServerIpAdresi, which
                 // the quota loop updates before it calls this method.
-                using (ServiceClient MkYdc = ServisUtils.ServisNesnesiGetir(ServerIpAdresi))
+                using (ServiceClient servisClient = ServisUtils.ServisNesnesiGetir(ServerIpAdresi))
                 {
                     WeltaViaKlasorSemaParametreleri yedeklemeAyarlari = ServisUtils.WeltaViaParametreleriGetir(BRIRENIXInfo);
                     // Both credentials go through clsStringChipper.Encrypt with the same key
@@ -344,7 +344,7 @@ namespace BriveVo
 
                     try
                     {
-                        ticket = MkYdc.KullaniciAdiSifreDogruMu(kullaniciAdi, parola, yedeklemeAyarlari);
+                        ticket = servisClient.KullaniciAdiSifreDogruMu(kullaniciAdi, parola, yedeklemeAyarlari);
                     }
                     catch (Exception ex)
                     {
@@ -421,7 +421,7 @@ namespace BriveVo
                     }
 
                     tbBrirenixMainServer.Text = ServerIpAdresi;
-                    using (ServiceClient MkYdc = ServisUtils.ServisNesnesiGetir(ServerIpAdresi))
+                    using (ServiceClient servisClient = ServisUtils.ServisNesnesiGetir(ServerIpAdresi))
                     {
                         // One retry after a two-second pause; if both sign-ins fail, the
                         // connection is marked lost.
@@ -448,7 +448,7 @@ namespace BriveVo
                         {
                             // If the quota call throws, Kota stays the empty object created above,
                             // and that empty object is what gets stored and shown below.
-                            Kota = MkYdc.KotaBilgileriGetir(tkt, yedeklemeAyarlari);
+                            Kota = servisClient.KotaBilgileriGetir(tkt, yedeklemeAyarlari);
                         }
                         catch (Exception ex)
                         {

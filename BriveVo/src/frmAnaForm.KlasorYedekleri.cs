@@ -372,7 +372,7 @@ namespace BriveVo
             // A failed call is tried once more after five seconds. An empty list is returned when
             // both throw, so the caller cannot tell a failed call from an empty cloud folder.
             List<clsDosyaMetaData> result = new List<clsDosyaMetaData>();
-            bool hata2VeriveBilirSoru = false;
+            bool ilkDenemeBasarisiz = false;
             // The client is created for ServerIpAdresi and disposed by the using block. The call
             // sends Ticket together with the user and machine identity fields of BRIRENIXInfo.
             using (var diamondCloudServisClient = ServisUtils.ServisNesnesiGetir(this.ServerIpAdresi))
@@ -389,10 +389,10 @@ namespace BriveVo
                 {
                     Utils.LogYaz("KullanicininIlgiliKlasordekiDosyaListesiniGetir. Hata : " +
                         Utils.HataIsle(ex) + " No:CXXV_2");
-                    hata2VeriveBilirSoru = true;
+                    ilkDenemeBasarisiz = true;
                 }
             }
-            if (hata2VeriveBilirSoru)
+            if (ilkDenemeBasarisiz)
             {
                 System.Threading.Thread.Sleep(5000);
                 using (var diamondCloudServisClient = ServisUtils.ServisNesnesiGetir(this.ServerIpAdresi))

@@ -532,21 +532,21 @@ namespace BriveVo
                                     {
                                         // The first entry's BackupTuru and ZamanDilimi decide the
                                         // treatment of the whole group.
-                                        var iskensette = ozelVeriTabaniYedekListesi[0];
-                                        if (iskensette.BackupTuru == enumDatabaseYedeklemeTuru.FarkYedegi)
+                                        var grubunIlkKaydi = ozelVeriTabaniYedekListesi[0];
+                                        if (grubunIlkKaydi.BackupTuru == enumDatabaseYedeklemeTuru.FarkYedegi)
                                         {
                                             Utils.LogYaz("Fark Yedeği alınacak. No : OZFYA78455");
                                             bool fullYedekAlinmisMi = true;
                                             // Only the "AY" and "HAFTA" periods are checked. Any
                                             // other ZamanDilimi leaves fullYedekAlinmisMi true, so
                                             // the differential job is scheduled unchanged.
-                                            switch (iskensette.ZamanDilimi)
+                                            switch (grubunIlkKaydi.ZamanDilimi)
                                             {
                                                 case "AY":
-                                                    fullYedekAlinmisMi = OncedenFullYedekAlinmisMiJalbetro(iskensette.VeriTabaniAdi, cnn.ConnectionString, "AY");
+                                                    fullYedekAlinmisMi = OncedenFullYedekAlinmisMiJalbetro(grubunIlkKaydi.VeriTabaniAdi, cnn.ConnectionString, "AY");
                                                     break;
                                                 case "HAFTA":
-                                                    fullYedekAlinmisMi = OncedenFullYedekAlinmisMiJalbetro(iskensette.VeriTabaniAdi, cnn.ConnectionString, "HAFTA");
+                                                    fullYedekAlinmisMi = OncedenFullYedekAlinmisMiJalbetro(grubunIlkKaydi.VeriTabaniAdi, cnn.ConnectionString, "HAFTA");
                                                     break;
 
                                             }
@@ -556,13 +556,13 @@ namespace BriveVo
                                             // not scheduled twice.
                                             if (!fullYedekAlinmisMi)
                                             {
-                                                var iskenssetYedekListesi = new List<clsYedeklemeListesi>();
+                                                var fullYedekListesi = new List<clsYedeklemeListesi>();
                                                 foreach (var item in ozelVeriTabaniYedekListesi)
                                                 {
                                                     item.BackupTuru = enumDatabaseYedeklemeTuru.FullYedek;
-                                                    iskenssetYedekListesi.Add(item);
+                                                    fullYedekListesi.Add(item);
                                                 }
-                                                VeriTabaniYedekleriIcinIsListeleriniZamanla(iskenssetYedekListesi, cnn.MusteriNo, cnn.ConnectionString);
+                                                VeriTabaniYedekleriIcinIsListeleriniZamanla(fullYedekListesi, cnn.MusteriNo, cnn.ConnectionString);
                                                 continue;
                                             }
 

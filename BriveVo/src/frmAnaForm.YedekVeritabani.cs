@@ -642,9 +642,9 @@ namespace BriveVo
         }
         /// <summary>
         /// Tries to open the connection again and again until it succeeds or about
-        /// denemeSaniyisiSaniye seconds have gone by, returning true as soon as one open works.
+        /// denemeSuresiSaniye seconds have gone by, returning true as soon as one open works.
         /// </summary>
-        private bool SQLAyaktaMi(string cnnBaglanti, int denemeSaniyisiSaniye)
+        private bool SQLAyaktaMi(string cnnBaglanti, int denemeSuresiSaniye)
         {
             var sonuc = false;
             var basla = DateTime.Now;
@@ -684,7 +684,7 @@ namespace BriveVo
                     Utils.LogYaz("SQL AyaktaMı. Hata" + Utils.HataIsle(ex) + "No:C10");
                     sonuc = false;
                 }
-            } while (basla > DateTime.Now.AddSeconds(-denemeSaniyisiSaniye)); //değilse backgroundda denesin daha sonra.
+            } while (basla > DateTime.Now.AddSeconds(-denemeSuresiSaniye)); //değilse backgroundda denesin daha sonra.
 
             // Reached only when every attempt within the time limit failed, so the value is always
             // false here.
