@@ -556,7 +556,6 @@ namespace BriveVo
                     clsDASinfo info = new clsDASinfo();
                     info.IpAdresi = this.ServerIpAdresi;
                     info.KullaniciAdi = altHesapKullaniciSunucuBilgileri.KullaniciAdi;
-                    info.KullaniciAdi = altHesapKullaniciSunucuBilgileri.KullaniciAdi;
                     BriveVo.IxveRia.WeltaViaKlasorSemaParametreleri ddKlasorParametreleri = ServisUtils.WeltaViaParametreleriGetir(info);
                     string rootKullaniciAdi = clsStringChipper.Encrypt(altHesapKullaniciSunucuBilgileri.KullaniciAdi, "<ENCRYPTION_KEY>");
                     BriveVo.IxveRia.clsTicket ticketRoot = client2.KullaniciAdiSifreDogruMu(rootKullaniciAdi, altHesapKullaniciSunucuBilgileri.KritoluSifre, ddKlasorParametreleri);

@@ -360,10 +360,6 @@ namespace BriveVo
             // Ticket is replaced even when the sign-in failed, so other code reading Ticket sees
             // the failed result too.
             Ticket = ticket;
-            if (ticket.KullaniciId > 0)
-            {
-                Ticket = ticket;
-            }
 
             if (!(Ticket.KullaniciId > 0))
             {

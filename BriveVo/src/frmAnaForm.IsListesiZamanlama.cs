@@ -176,7 +176,6 @@ namespace BriveVo
                                     if (yedeklemePlaniListesi != null && yedeklemePlaniListesi.Count > 0 && yedeklemePlaniDegisti)
                                     {
                                         yedeklemePlaniListesi = null;
-                                        anlikYedeklemeListesi = new List<clsYedeklemeListesi>();
                                         anlikYedeklemeListesi = GunlukYedekPlanlariniGetirOrtak(cnnBilgi.ConnectionString);
 
                                     }

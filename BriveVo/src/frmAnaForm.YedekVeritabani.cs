@@ -579,7 +579,6 @@ namespace BriveVo
           
                 }
                 cnn.Close();
-                cnn.Close();
             }
             catch (Exception)
             {
@@ -622,7 +621,6 @@ namespace BriveVo
                         }
                     }
                 }
-                cnn.Close();
                 cnn.Close();
                 hata = string.Empty;
                

@@ -293,7 +293,6 @@ namespace BriveVo
 			this.AktivasyonCepTelefonu = string.Empty;
 			this.AktivasyonEMailAdresi = string.Empty;
 			this.AktivasyonKodu = string.Empty;
-			this.AktivasyonMusteriNumarasi = string.Empty;
 			// With no connections, control skips to the final else, which shows the setup message
 			// and returns false.
 			if ((this.CnnBaglanti != null) && (this.CnnBaglanti.Count > 0))
@@ -448,7 +447,6 @@ namespace BriveVo
 				}
 				if (aktivasyonBilgileri.Count <= 0)
 				{
-					this.InvokeEx<frmAnaForm>(f => f.UygulamaOtomatikBaglanacakMi = false);
 					this.InvokeEx<frmAnaForm>(f => f.UygulamaOtomatikBaglanacakMi = false);
 					MessageBox.Show("Aktivasyon Kodu Üretilerek Size Mail ve SMS olarak iletilecektir. Lütfen Hazır Olduğunuzda TAMAM a basınız.", "Aktivasyon", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					// Generates a code, sends it to the phone and email gathered above, and
