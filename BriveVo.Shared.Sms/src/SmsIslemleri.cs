@@ -113,7 +113,7 @@ namespace BriveVo.Shared.Sms
                     byte[] body = System.Text.Encoding.UTF8.GetBytes(msgbody);
 
                     byte[] responseBytes = client.UploadData(URL, "POST", body);
-                    sonuc = Encoding.UTF8.GetString(responseBytes).ToString();
+                    sonuc = Encoding.UTF8.GetString(responseBytes);
 
                     // Only the listed codes set Hata. Any other reply leaves Hata empty, and the
                     // method then returns an empty string.

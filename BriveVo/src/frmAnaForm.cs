@@ -272,7 +272,7 @@ namespace BriveVo
 					}
 					// The same text is passed for both message arguments and is recorded as a
 					// CalismaLogu entry on the given connection.
-					dataServices.MailLoguOlustur("- Güvenli Bulut Veri Depolama Sistemi V.1.45".ToString(), MailMesajTurleri.CalismaLogu, mesaj, mesaj, cnnBaglanti);
+					dataServices.MailLoguOlustur("- Güvenli Bulut Veri Depolama Sistemi V.1.45", MailMesajTurleri.CalismaLogu, mesaj, mesaj, cnnBaglanti);
 				}
 			}
 			catch (Exception exception)

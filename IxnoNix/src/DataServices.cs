@@ -852,7 +852,7 @@ namespace IxnoNix
             foreach (var v in cmd.Parameters)
             {
                 string parameterValue = ((System.Data.SqlClient.SqlParameter)v).Value.ToString();
-                string parameterName = ((System.Data.SqlClient.SqlParameter)v).ParameterName.ToString();
+                string parameterName = ((System.Data.SqlClient.SqlParameter)v).ParameterName;
                 txt += "Alan Adi=" + parameterName + ", Değeri =" + parameterValue + Environment.NewLine;
             }
             return txt;
