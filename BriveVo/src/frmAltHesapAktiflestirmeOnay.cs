@@ -169,7 +169,7 @@ namespace BriveVo
                 
                 #endregion
 
-                #region 4 Mail Kodlarıunu Gönder
+                #region Mail Kodlarıunu Gönder
 
                 Utils.LogYaz("Aktivasyon Kodu EMail üretildi. No:AKEM26");
                 Utils.LogYaz("Aktivasyon Kodu CEP üretildi. No:AKCEP26");

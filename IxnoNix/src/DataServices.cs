@@ -689,7 +689,7 @@ namespace IxnoNix
 
 
         /// <summary>
-        /// M156 - Webservis ile talep üzerine yedeklerin yenilenmesi 
+        /// Webservis ile talep üzerine yedeklerin yenilenmesi 
         /// </summary>
         /// <param name="yedeklemeIsListesi"></param>
         /// <param name="connectionString"></param>
@@ -1257,7 +1257,7 @@ namespace IxnoNix
         }
 
         /// <summary>
-        /// M156 - Webservis ile talep üzerine yedeklerin yenilenmesi
+        /// Webservis ile talep üzerine yedeklerin yenilenmesi
         /// Yedek alma servisinde gerekli
         /// </summary>
         /// <param name="isListesiRef"></param>
@@ -1394,7 +1394,7 @@ namespace IxnoNix
         }
 
         /// <summary>
-        /// M156 - Webservis ile talep üzerine yedeklerin yenilenmesi
+        /// Webservis ile talep üzerine yedeklerin yenilenmesi
         /// Belirli bir IsDurumu'ndaki is İD listesını getirir.
         /// </summary>
         /// <param name="isDurumu"></param>
@@ -1454,7 +1454,7 @@ namespace IxnoNix
         }
 
         /// <summary>
-        /// M156 - Webservis ile talep üzerine yedeklerin yenilenmesi
+        /// Webservis ile talep üzerine yedeklerin yenilenmesi
         /// Aktif proces sayısını hesaplamak için 
         /// </summary>
         /// <param name="isDurumu"></param>
@@ -1490,7 +1490,7 @@ namespace IxnoNix
         }
 
         /// <summary>
-        /// M169 - VT_ADI alanında .MDF karakterleri hatalı girilmiş mi?
+        /// VT_ADI alanında .MDF karakterleri hatalı girilmiş mi?
         /// </summary>
         /// <returns></returns>
         public bool YedeklenecekDBAdindaYanlisHarflerVarMi(string connectionStringVT)
@@ -1529,7 +1529,7 @@ namespace IxnoNix
         }
 
         /// <summary>
-        /// M01- KLAVUZ DİZAYN - Veritabanı yedeği almak için
+        /// Veritabanı yedeği almak için
         /// </summary>
         /// <param name="ID"></param>
         /// <param name="dataBaseAdi"></param>
