@@ -73,8 +73,8 @@ namespace BriveVo
                         // A PlanHaftaGunu value of 7 is mapped to 0 so it can be compared with
                         // DayOfWeek, where Sunday is 0.
                         int HaftaGunu = (int)plan.PlanHaftaGunu;
-                        if (HaftaGunu == 7)
-                            HaftaGunu = 0;
+                        if (HaftaGunu == (int)EnumsPlanHaftaGunleri.Pazar)
+                            HaftaGunu = (int)DayOfWeek.Sunday;
                         // Advances one day at a time until the weekday matches, which takes at
                         // most six steps. If today already matches, today is the first entry.
                         while ((int)Tarih.DayOfWeek != HaftaGunu)
@@ -108,7 +108,7 @@ namespace BriveVo
                             // The value 32 stands for the last day of the month. For Ay 2 in a
                             // year not divisible by 4, AyinSonGununuGetir returns 28, so GunID
                             // becomes 28.
-                            if (GunID == 32)
+                            if (GunID == (int)EnumsPlanAyGunleri.AyinSonGunu)
                                 GunID = AyinSonGunu;
                             // A fixed day that the month lacks, such as 31 in a 30-day month,
                             // moves on to the next month without adding a row.
@@ -165,7 +165,7 @@ namespace BriveVo
                             int AyID = (int)plan.PlanAyi;
                             int GunID = (int)plan.PlanAyGunu;
                             int AyinSonGunu = AyinSonGununuGetir(Yil, AyID);
-                            if (GunID == 32)
+                            if (GunID == (int)EnumsPlanAyGunleri.AyinSonGunu)
                                 GunID = AyinSonGunu;
                             // For example, day 29 of month 2 in a year not divisible by 4 is
                             // retried in the following years. A day that the month lacks even
