@@ -83,11 +83,9 @@ namespace BriveVo
                         // the file count of each job further down when that folder has files.
                         this.InvokeEx(f => f.pbDurum.Maximum = yedeklenecekKlasorler.Count);
                         this.InvokeEx(f => f.pbDurum.Value = 0);
-                        // Declared outside the job loop and reset at the start of each job.
-                        bool surecHataVerdiyse = false;
                         foreach (var item in yedeklenecekKlasorler)
                         {
-                            surecHataVerdiyse = false;
+                            bool surecHataVerdiyse = false;
                             // Copied out of the job so the outer catch can name the customer and
                             // job in its report.
                             BRIRENIXAciklama = item.BRIRENIXAciklama;

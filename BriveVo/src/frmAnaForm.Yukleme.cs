@@ -474,7 +474,8 @@ namespace BriveVo
                             {
                                 // When no id came back, every input of the create call is sent as
                                 // a diagnostic through TerminalHatasiniCloudaKaydet. Any exception
-                                // from this is swallowed, and the method then returns so the file stays waiting.
+                                // from this is swallowed, and the method then returns so the file
+                                // stays waiting.
                                 try
                                 {
                                     string bilgi = @"Dosya MetaData Kaydı Oluşturulamadı." + Environment.NewLine +
