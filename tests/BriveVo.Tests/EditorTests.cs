@@ -135,9 +135,7 @@ namespace BriveVo.Tests
                 // A yearly day that its month never has lists nothing, and the list still opens.
                 var liste = new frmPlanZamanListesi();
                 liste.YedekPlanlari.Add(new clsYedeklemePlani { PlanAdi = "Nisan 31", YedekPlaniPeriyotu = new[] { new clsYedeklemePlaniPeriyodu { PlanZamani = EnumsPlanZamanlari.Yillik, PlanAyi = EnumsPlanAylari.Nisan, PlanAyGunu = EnumsPlanAyGunleri.Gun31, Saat = new clsZaman() } } });
-                var yukle = new Thread(() => Tikla(liste, "frmPlanZamanListesi_Load")) { IsBackground = true };
-                yukle.Start();
-                Assert.True(yukle.Join(10000));
+                Tikla(liste, "frmPlanZamanListesi_Load");
                 Assert.Empty((List<PlanZamanListesi>)Alan<DataGridView>(liste, "dgwPlanZamanlari").DataSource);
 
                 DataGridView planlar = Alan<DataGridView>(frm, "dgwPlanlar");

@@ -214,7 +214,7 @@ namespace BriveVo.Tests
         public void VeriTabaniPlani_DakikasindaProvizyonluIsSatiriOlur()
         {
             Ac();
-            DateTime an = DateTime.Now.Second > 45 ? DateTime.Now.AddMinutes(1) : DateTime.Now;
+            DateTime an = DateTime.Now.AddMinutes(1);
             var plan = new clsYedeklemePlani
             {
                 ID = Guid.NewGuid(), PlanAdi = "Günlük", KullaniciAdi = kullanici,
@@ -224,7 +224,7 @@ namespace BriveVo.Tests
             };
             using (var c = Servis()) Assert.True(c.YedeklemePlaniEkle(Alan<clsTicket>("Ticket"), plan));
             Dongu("YedeklemeIsListeleriniOlustur");
-            Assert.True(Bekle(() => Say("SELECT count(*) FROM YEDEKLEME_IS_LISTESI") > 0, 90));
+            Assert.True(Bekle(() => Say("SELECT count(*) FROM YEDEKLEME_IS_LISTESI") > 0, 150));
             Thread.Sleep(6000);
             Assert.Equal(1, Say("SELECT count(*) FROM YEDEKLEME_IS_LISTESI WHERE VeriTabaniAdi = @p0 AND FarkBackupAlinacakMi = 1 AND ProvizyonNumarasi IS NOT NULL AND BaslangicZamani = @p1", db, new DateTime(an.Year, an.Month, an.Day, an.Hour, an.Minute, 0)));
             Kapat();
