@@ -573,12 +573,14 @@ namespace BriveVo
                                 string tempCloudKlasorYolu = yedeklemeIsListesi.CloudKlasorYolu.Replace(klavuz, string.Empty);
                                 yedeklemeIsListesi.CloudKlasorYolu = yedeklemeIsListesi.Klavuz + "\\" + tempCloudKlasorYolu;
                                 List<clsYedekemeIsListesi> klasorleninAltKlasorleri = AltKlasorlerinYedeklemeIsListesiniGetir(yedeklemeIsListesi);
-                                klasorleninAltKlasorleri.Insert(0, yedeklemeIsListesi);
+                                // Without subfolders the helper already returns the folder's
+                                // own job.
+                                if (!klasorleninAltKlasorleri.Contains(yedeklemeIsListesi))
+                                    klasorleninAltKlasorleri.Insert(0, yedeklemeIsListesi);
                                 foreach (clsYedekemeIsListesi yedek in klasorleninAltKlasorleri)
                                 {
                                     // Each job has its own existence check, so folders already
-                                    // recorded, and the folder itself when the helper returns it
-                                    // again for want of subfolders, are not written again.
+                                    // recorded are not written again.
                                     bool klasorYedegiOncedenOlusturulduMu = dataServices.KlasorYedeklemeIsListesiGoreviOncedenOlusturulmusMu(yedek, connectionString);
                                     if (!klasorYedegiOncedenOlusturulduMu)
                                     {
