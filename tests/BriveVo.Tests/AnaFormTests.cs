@@ -20,6 +20,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using BriveVo.Shared.Core;
+using BriveVo.Shared.Core.CustomTypes;
 using BriveVo.Shared.Core.Enums;
 using Xunit;
 
@@ -179,31 +180,20 @@ namespace BriveVo.Tests
         public void PlanlamaSifresiYanlissa_UyarirVeEditoruAcmaz()
         {
             FieldInfo bagli = typeof(frmAnaForm).GetField("BaglandiMi", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
-            p.Form.Invoke((MethodInvoker)(() => { bagli.SetValue(p.Form, true); Alan<TextBox>("tbSifre").Text = "dogru"; }));
-            bool bitti = false, uyari = false, editorAcildi = false;
-            p.Form.BeginInvoke((MethodInvoker)(() => { Cagir("btnYedeklemePlanlama_Click", p.Form, EventArgs.Empty); bitti = true; }));
-            for (int i = 0; i < 300 && !bitti; i++)
+            bool bitti = false, editorAcildi = false;
+            using (var y = new Yanitlayici(f =>
             {
-                Thread.Sleep(200);
-                p.Form.Invoke((MethodInvoker)(() =>
-                {
-                    foreach (Form acik in Application.OpenForms.Cast<Form>().Where(f => f != p.Form && f.Visible).ToList())
-                    {
-                        if (acik is BriveVo.Shared.Core.Dialogs.dlgVeriGiris)
-                        {
-                            acik.Controls.Find("tbDeger", true)[0].Text = "yanlis";
-                            acik.DialogResult = DialogResult.OK;
-                            continue;
-                        }
-                        uyari |= acik.Text == "Veri Tabanı Yedek Planlama";
-                        editorAcildi |= acik is frmVeritabaniYedekleme;
-                        acik.Close();
-                    }
-                }));
+                if (f is BriveVo.Shared.Core.Dialogs.dlgVeriGiris) { f.Controls.Find("tbDeger", true)[0].Text = "yanlis"; f.DialogResult = DialogResult.OK; }
+                else { editorAcildi |= f is frmVeritabaniYedekleme; f.Close(); }
+            }))
+            {
+                p.Form.Invoke((MethodInvoker)(() => { bagli.SetValue(p.Form, true); Alan<TextBox>("tbSifre").Text = "dogru"; }));
+                p.Form.BeginInvoke((MethodInvoker)(() => { Cagir("btnYedeklemePlanlama_Click", p.Form, EventArgs.Empty); bitti = true; }));
+                for (int i = 0; i < 300 && !bitti; i++) Thread.Sleep(200);
+                p.Form.Invoke((MethodInvoker)(() => bagli.SetValue(p.Form, false)));
+                Assert.True(bitti);
+                Assert.Equal(new[] { "Veri Tabanı Yedek Planlamak için " + new clsSirketSabitleri().UrunAdi + " şifrenizi doğru giriniz" }, y.Mesajlar);
             }
-            p.Form.Invoke((MethodInvoker)(() => bagli.SetValue(p.Form, false)));
-            Assert.True(bitti);
-            Assert.True(uyari);
             Assert.False(editorAcildi);
         }
 
