@@ -813,26 +813,34 @@ namespace BriveVo
                         // The wait dialog is closed on each failure path and once more after the
                         // call.
                         dlgBekleme frm = new dlgBekleme("Plan Siliniyor");
-                        using (ServiceClient client = ServisUtils.ServisNesnesiGetir(ServerIpAdresi))
+                        try
                         {
-                            try
+                            using (ServiceClient client = ServisUtils.ServisNesnesiGetir(ServerIpAdresi))
                             {
-                                clsYedeklemePlani yedeklemePlani = YedekPlanlari[rowIndex];
-                                if (yedeklemePlani != null)
+                                try
                                 {
-                                    bool sonuc = client.YedeklemePlaniSil(Ticket, yedeklemePlani.ID);
-                                    if (!sonuc)
+                                    clsYedeklemePlani yedeklemePlani = YedekPlanlari[rowIndex];
+                                    if (yedeklemePlani != null)
                                     {
-                                        frm.dlgBeklemeKapat();
-                                        MessageBox.Show("Yedek planı silinemedi.");
+                                        bool sonuc = client.YedeklemePlaniSil(Ticket, yedeklemePlani.ID);
+                                        if (!sonuc)
+                                        {
+                                            frm.dlgBeklemeKapat();
+                                            MessageBox.Show("Yedek planı silinemedi.");
+                                        }
                                     }
                                 }
+                                catch (Exception)
+                                {
+                                    frm.dlgBeklemeKapat();
+                                    MessageBox.Show("Yedek planı silinemedi.");
+                                }
                             }
-                            catch (Exception)
-                            {
-                                frm.dlgBeklemeKapat();
-                                MessageBox.Show("Yedek planı silinemedi.");
-                            }
+                        }
+                        catch (Exception)
+                        {
+                            frm.dlgBeklemeKapat();
+                            MessageBox.Show("Yedek planı silinemedi.");
                         }
                         frm.dlgBeklemeKapat();
                     }
