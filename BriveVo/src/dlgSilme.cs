@@ -389,6 +389,7 @@ namespace BriveVo
                             catch (Exception ic)
                             {
                                 System.Threading.Thread.Sleep(100);
+                                SilinecekDosyaListesi.Remove(silinecekDosya);
                             }
                         }
                         catch (Exception ax)
@@ -457,6 +458,7 @@ namespace BriveVo
                             catch (Exception ic)
                             {
                                 System.Threading.Thread.Sleep(100);
+                                SilinecekKlasorListesi.Remove(silinecekKlasor);
                             }
                         }
                         catch (Exception ax)
