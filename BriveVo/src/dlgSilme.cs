@@ -794,6 +794,7 @@ namespace BriveVo
                                 {
                                     Directory.CreateDirectory(TempPath);
                                 }
+                                bool kaydedildiMi;
                                 if (HedefteKlasorSemasiOlusturulacakMi)
                                 { 
                                     clsKlasorSema aktifKlasor = DownloadEdilecekKlasorListesi.Where(x => x.ID == tekDosya.KlasorRef).FirstOrDefault();
@@ -819,10 +820,14 @@ namespace BriveVo
                                             }
                                         }
                                     }
-                                    SaveData(hedefKlasorYolu + "\\" + dosyaAdi, downloadedData);
+                                    kaydedildiMi = SaveData(hedefKlasorYolu + "\\" + dosyaAdi, downloadedData);
                                 }
                                 else{
-                                    SaveData(TempPath + dosyaAdi, downloadedData);
+                                    kaydedildiMi = SaveData(TempPath + dosyaAdi, downloadedData);
+                                }
+                                if (!kaydedildiMi)
+                                {
+                                    throw new IOException("'" + dosyaAdi + "' dosyası bilgisayarınıza kaydedilemedi.");
                                 }
 
                                 if (IndirilenDosyaAcilacakMi)

@@ -191,6 +191,17 @@ namespace BriveVo.Tests
                 grid.Rows[satir].Selected = true;
                 Tikla(frm, "btnDosyaIndir_Click");
                 Assert.Equal(icerik, File.ReadAllBytes(frm.IndirmeKlasoru + Path.GetFileName(dosya)));
+                // A target that cannot be written, here a folder of the file's name, is told.
+                File.Delete(frm.IndirmeKlasoru + Path.GetFileName(dosya));
+                Directory.CreateDirectory(frm.IndirmeKlasoru + Path.GetFileName(dosya));
+                using (var y = new Yanitlayici(f => { }))
+                {
+                    grid.ClearSelection();
+                    grid.Rows[satir].Selected = true;
+                    Tikla(frm, "btnDosyaIndir_Click");
+                    Assert.Contains(y.Mesajlar, m => m.Contains("'" + Path.GetFileName(dosya) + "' dosyası bilgisayarınıza kaydedilemedi."));
+                }
+                Directory.Delete(frm.IndirmeKlasoru + Path.GetFileName(dosya));
 
                 grid.ClearSelection();
                 grid.Rows[satir].Selected = true;
